@@ -1,0 +1,10 @@
+namespace Galranix
+{
+    public partial class frmPromeniArtikli
+    {
+        public frmPromeniArtikli()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,581 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using SqlClient = System.Data.SqlClient;
+namespace Galranix
+{
+    public partial class frmPregledNaracki
+    {
+        private string PrintSQL;
+        private string Report;
+        private string Tabela;
+        private DateTime DataOd;
+        private DateTime DataDo;
+        private string zaNaracka;
+        private string NarackaBroj;
+        private int DelPartner;
+        private string KojDelPartner;
+        private DateTime DataNaracka;
+        private int RokNaracka;
+        private DateTime DataDospeva;
+        private double VkDDV;
+        private double VkKol;
+        private double VkBezDDV;
+        private double VkSODDV;
+        private double Kapar;
+        private double Ostanuva;
+        private double siteKOl;
+        private double SiteDDV;
+        private double SiteKapar;
+        private double SiteVkupnoSo;
+        private double SiteVkupnoBez;
+        private double SiteOstanuva;
+        private bool Platena;
+        private string PlatenSto;
+        public frmPregledNaracki()
+        {
+            Load += frmPregledNaracki_Load;
+            KeyDown += frmPregledNaracki_KeyDown;
+            InitializeComponent();
+        }
+
+        private void frmPregledNaracki_Load(object sender, EventArgs e)
+        {
+            PopolniSifrarnikDelovniPartneri();
+            txtDataOd.Value = Conversions.ToDate("01-01-" + Conversions.ToString(DateAndTime.Now.Year));
+            txtDataDo.Value = DateAndTime.Now.Date;
+            siteKOl = 0;
+            SiteDDV = 0;
+            SiteKapar = 0;
+            SiteVkupnoSo = 0;
+            SiteVkupnoBez = 0;
+            SiteOstanuva = 0;
+            txtvkKol.Text = Strings.Format(siteKOl, "#,#0.00");
+            txtVkDDV.Text = Strings.Format(SiteDDV, "#,#0.00");
+            txtVkKapar.Text = Strings.Format(SiteKapar, "#,#0.00");
+            txtVkSo.Text = Strings.Format(SiteVkupnoSo, "#,#0.00");
+            txtVkBez.Text = Strings.Format(SiteVkupnoBez, "#,#0.00");
+            txtVkOstanuva.Text = Strings.Format(SiteOstanuva, "#,#0.00");
+        }
+
+        private void frmPregledNaracki_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                SendKeys.Send("{TAB}");
+            }
+        }
+
+        private void PopolniSifrarnikDelovniPartneri()
+        {
+            modSifrarniciNaracki.SifrarnikDelovniPartneri();
+            cmbDelPartner.DataSource = modSifrarniciNaracki.dsDelovniPartneri.Tables[0];
+            cmbDelPartner.DisplayMember = "dpIme";
+            cmbDelPartner.ValueMember = "dpKluc";
+        }
+
+        private void cmbDelPartner_KeyDown(object sender, KeyEventArgs e)
+        {
+            modProgram.ComboBoxPrenos = cmbDelPartner;
+            if (e.KeyCode == Keys.F2)
+            {
+                My.MyProject.Forms.frmPrikazSifrarnik.Close();
+                My.MyProject.Forms.frmPrikazSifrarnik.MdiParent = My.MyProject.Forms.frmGlavna;
+                My.MyProject.Forms.frmPrikazSifrarnik.Show();
+                modSifrarniciNaracki.PopolniGridDelovniPartneri();
+                modProgram.Prebaraj = 4;
+            }
+        }
+
+        private void btnPrikazi_Click(object sender, EventArgs e)
+        {
+            PopolniTabela();
+        }
+
+        private void btnIzlezi_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void btnBrisi_Click(object sender, EventArgs e)
+        {
+            BrisiNaracka();
+            PopolniTabela();
+        }
+
+        private void PopolniTabela()
+        {
+            BrisiPrint();
+            int i = 1;
+            siteKOl = 0;
+            SiteDDV = 0;
+            SiteKapar = 0;
+            SiteVkupnoSo = 0;
+            SiteVkupnoBez = 0;
+            SiteOstanuva = 0;
+            try
+            {
+                gridBaza.Rows.Clear();
+                gridBaza.Columns.Clear();
+            }
+            catch (Exception ex)
+            {
+            }
+
+            DataOd = txtDataOd.Value;
+            DataDo = txtDataDo.Value;
+            var SqlKonekcija = new SqlClient.SqlConnection();
+            var SqlKomanda = new SqlClient.SqlCommand();
+            SqlKonekcija.ConnectionString = modKonekcija.KonekcijaGlavna;
+            string sSSQL = "";
+            if (Conversions.ToInteger(cmbDelPartner.SelectedValue) == 0)
+            {
+                sSSQL = "SELECT DISTINCT narKluc, narDelovenPartner, dpKluc, dpIme, narDataNaracka, narRok, narDataDospeva, narKapar, narPlatena FROM dNaracki, dDelovniPartneri WHERE narDelovenPartner = dpKluc AND narDataNaracka >= '" + Strings.Format(DataOd, "MM/dd/yyyy") + "' AND narDataNaracka <= '" + Strings.Format(DataDo, "MM/dd/yyyy") + @"'GROUP by narKluc, narDelovenPartner, dpKluc, dpIme, narDataNaracka, narRok, narDataDospeva, narKapar, narPlatena";
+            }
+            else
+            {
+                sSSQL = "SELECT DISTINCT narKluc, narDelovenPartner, dpKluc, dpIme, narDataNaracka, narRok, narDataDospeva, narKapar, narPlatena FROM dNaracki, dDelovniPartneri WHERE narDelovenPartner = dpKluc AND narDataNaracka >= '" + Strings.Format(DataOd, "MM/dd/yyyy") + "' AND narDataNaracka <= '" + Strings.Format(DataDo, "MM/dd/yyyy") + "'AND narDelovenPartner = " + Conversions.ToString(Conversions.ToInteger(cmbDelPartner.SelectedValue)) + " GROUP by narKluc, narDelovenPartner, dpKluc, dpIme, narDataNaracka, narRok, narDataDospeva, narKapar, narPlatena";
+            }
+
+            SqlKomanda.CommandText = sSSQL;
+            SqlKomanda.Connection = SqlKonekcija;
+            SqlKonekcija.Open();
+            SqlKomanda = new SqlClient.SqlCommand(sSSQL, SqlKonekcija);
+            SqlClient.SqlDataReader SqlReader;
+            SqlReader = SqlKomanda.ExecuteReader();
+            gridBaza.Columns.Add(Conversions.ToString(0), "Број на нарачка");
+            gridBaza.Columns.Add(Conversions.ToString(1), " ");
+            gridBaza.Columns.Add(Conversions.ToString(2), "Деловен партнер");
+            gridBaza.Columns.Add(Conversions.ToString(3), "Дата на нарачка");
+            gridBaza.Columns.Add(Conversions.ToString(4), "Рок");
+            gridBaza.Columns.Add(Conversions.ToString(5), "Доспева");
+            gridBaza.Columns.Add(Conversions.ToString(6), "Кол.");
+            gridBaza.Columns.Add(Conversions.ToString(7), "Износ без ДДВ");
+            gridBaza.Columns.Add(Conversions.ToString(8), "Вкупно ДДВ");
+            gridBaza.Columns.Add(Conversions.ToString(9), "Износ со ДДВ ");
+            gridBaza.Columns.Add(Conversions.ToString(10), "Капар");
+            gridBaza.Columns.Add(Conversions.ToString(11), "За плаќање");
+            gridBaza.Columns.Add(Conversions.ToString(12), "Платена");
+            if (SqlReader.HasRows)
+            {
+                while (SqlReader.Read())
+                {
+                    NarackaBroj = Conversions.ToString(SqlReader.GetValue(0));
+                    DelPartner = Conversions.ToInteger(SqlReader.GetValue(1));
+                    KojDelPartner = Conversions.ToString(SqlReader.GetValue(3));
+                    DataNaracka = Conversions.ToDate(SqlReader.GetValue(4));
+                    RokNaracka = Conversions.ToInteger(SqlReader.GetValue(5));
+                    DataDospeva = Conversions.ToDate(SqlReader.GetValue(6));
+                    Kapar = Conversions.ToInteger(SqlReader.GetValue(7));
+                    Platena = Conversions.ToBoolean(SqlReader.GetValue(8));
+                    if (Platena)
+                    {
+                        PlatenSto = "Платена";
+                    }
+                    else
+                    {
+                        PlatenSto = "Неплатена";
+                    }
+
+                    Soberi();
+                    VkBezDDV = VkSODDV - VkDDV;
+                    if (Platena)
+                    {
+                        Ostanuva = 0;
+                    }
+                    else
+                    {
+                        Ostanuva = VkSODDV - Kapar;
+                    }
+
+                    gridBaza.Rows.Add(new DataColumn(NarackaBroj), new DataColumn(Conversions.ToString(DelPartner)), new DataColumn(KojDelPartner), new DataColumn(Conversions.ToString(DataNaracka)), new DataColumn(Conversions.ToString(RokNaracka)), new DataColumn(Conversions.ToString(DataDospeva)), new DataColumn(Strings.Format(VkKol, "#,#0.00")), new DataColumn(Strings.Format(VkBezDDV, "#,#0.00")), new DataColumn(Strings.Format(VkDDV, "#,#0.00")), new DataColumn(Strings.Format(VkSODDV, "#,#0.00")), new DataColumn(Strings.Format(Kapar, "#,#0.00")), new DataColumn(Strings.Format(Ostanuva, "#,#0.00")), new DataColumn(PlatenSto));
+                    siteKOl = siteKOl + VkKol;
+                    SiteDDV = SiteDDV + VkDDV;
+                    SiteKapar = SiteKapar + Kapar;
+                    SiteVkupnoSo = SiteVkupnoSo + VkSODDV;
+                    SiteVkupnoBez = SiteVkupnoBez + VkBezDDV;
+                    SiteOstanuva = SiteOstanuva + Ostanuva;
+                    var SqlKomanda1 = new SqlClient.SqlConnection();
+                    var SqlKonekcija1 = new SqlClient.SqlCommand();
+                    SqlKomanda1.ConnectionString = modKonekcija.KonekcijaGlavna;
+                    string sSSQL1 = "INSERT INTO dPrintSQL(prtsPrintKluc, prtsBrojac, prtsTxt1, prtsBroj1, prtsTxt2, prtsData1, prtsBroj2,  prtsData2,  prtsIznos1, prtsIznos2, prtsIznos3, prtsIznos4, prtsIznos5, prtsIznos6, prtsTxt3, prtsData3, prtsData4, prtsTxt4) values ( 1, " + Conversions.ToString(i) + ", @NarackaBroj, " + Conversions.ToString(DelPartner) + ", @KojDelPartner,'" + Strings.Format(DataNaracka, "MM/dd/yyyy") + "', " + Conversions.ToString(RokNaracka) + ", '" + Strings.Format(DataDospeva, "MM/dd/yyyy") + "','" + Conversion.Str(VkKol) + "', '" + Conversion.Str(VkBezDDV) + "', '" + Conversion.Str(VkDDV) + "', '" + Conversion.Str(VkSODDV) + "', '" + Conversion.Str(Kapar) + "', '" + Conversion.Str(Ostanuva) + "', '" + Conversions.ToString(Platena) + "', '" + Strings.Format(DataOd, "MM/dd/yyyy") + "', '" + Strings.Format(DataDo, "MM/dd/yyyy") + "', @DelPartnerTekst)";
+                    SqlKonekcija1.CommandText = sSSQL1;
+                    SqlKonekcija1.Connection = SqlKomanda1;
+                    SqlKomanda1.Open();
+                    SqlKonekcija1 = new SqlClient.SqlCommand(sSSQL1, SqlKomanda1);
+                    SqlKonekcija1.Parameters.AddWithValue("@NarackaBroj", (object)NarackaBroj ?? DBNull.Value);
+                    SqlKonekcija1.Parameters.AddWithValue("@KojDelPartner", (object)KojDelPartner ?? DBNull.Value);
+                    SqlKonekcija1.Parameters.AddWithValue("@DelPartnerTekst", (object)cmbDelPartner.Text ?? DBNull.Value);
+                    SqlKonekcija1.ExecuteNonQuery();
+                    SqlKomanda1.Close();
+                    i += 1;
+                }
+            }
+
+            SqlKonekcija.Close();
+            var withBlock = gridBaza;
+            withBlock.RowHeadersWidth = 25;
+            withBlock.Columns[0].Width = 80;
+            withBlock.Columns[1].Width = 30;
+            withBlock.Columns[2].Width = 100;
+            withBlock.Columns[3].Width = 80;
+            withBlock.Columns[4].Width = 50;
+            withBlock.Columns[5].Width = 80;
+            withBlock.Columns[6].Width = 50;
+            withBlock.Columns[7].Width = 80;
+            withBlock.Columns[7].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            withBlock.Columns[8].Width = 80;
+            withBlock.Columns[8].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            withBlock.Columns[9].Width = 90;
+            withBlock.Columns[9].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            withBlock.Columns[10].Width = 80;
+            withBlock.Columns[10].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            withBlock.Columns[11].Width = 90;
+            withBlock.Columns[11].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            withBlock = null;
+            txtvkKol.Text = Strings.Format(siteKOl, "#,#0.00");
+            txtVkDDV.Text = Strings.Format(SiteDDV, "#,#0.00");
+            txtVkKapar.Text = Strings.Format(SiteKapar, "#,#0.00");
+            txtVkSo.Text = Strings.Format(SiteVkupnoSo, "#,#0.00");
+            txtVkBez.Text = Strings.Format(SiteVkupnoBez, "#,#0.00");
+            txtVkOstanuva.Text = Strings.Format(SiteOstanuva, "#,#0.00");
+        }
+
+        private void Soberi()
+        {
+            SoberiVkupnoKol();
+            SoberiVkupnoDDV();
+            SoberiVkupno();
+        }
+
+        private void SoberiVkupnoKol()
+        {
+            SqlClient.SqlCommand SqlKMD;
+            var SqlKonekcija = new SqlClient.SqlConnection();
+            SqlKMD = new SqlClient.SqlCommand();
+            SqlKonekcija.ConnectionString = modKonekcija.KonekcijaGlavna;
+            SqlClient.SqlDataReader SqlReader;
+            string sSSQL = "SELECT SUM(narKol) from dNaracki WHERE narKluc = @narKluc";
+            SqlKMD.CommandText = sSSQL;
+            SqlKMD.Connection = SqlKonekcija;
+            SqlKonekcija.Open();
+            SqlKMD = new SqlClient.SqlCommand(sSSQL, SqlKonekcija);
+            SqlKMD.Parameters.AddWithValue("@narKluc", (object)NarackaBroj ?? DBNull.Value);
+            SqlReader = SqlKMD.ExecuteReader();
+            try
+            {
+                if (SqlReader.HasRows)
+                {
+                    while (SqlReader.Read())
+                        VkKol = Conversions.ToDouble(SqlReader.GetValue(0));
+                }
+            }
+            catch (Exception ex)
+            {
+            }
+
+            SqlKonekcija.Close();
+        }
+
+        private void SoberiVkupnoDDV()
+        {
+            SqlClient.SqlCommand SqlKMD;
+            var SqlKonekcija = new SqlClient.SqlConnection();
+            SqlKMD = new SqlClient.SqlCommand();
+            SqlKonekcija.ConnectionString = modKonekcija.KonekcijaGlavna;
+            SqlClient.SqlDataReader SqlReader;
+            string sSSQL = "SELECT SUM(narVkupnoDDV) from dNaracki WHERE narKluc = @narKluc";
+            SqlKMD.CommandText = sSSQL;
+            SqlKMD.Connection = SqlKonekcija;
+            SqlKonekcija.Open();
+            SqlKMD = new SqlClient.SqlCommand(sSSQL, SqlKonekcija);
+            SqlKMD.Parameters.AddWithValue("@narKluc", (object)NarackaBroj ?? DBNull.Value);
+            SqlReader = SqlKMD.ExecuteReader();
+            try
+            {
+                if (SqlReader.HasRows)
+                {
+                    while (SqlReader.Read())
+                        VkDDV = Conversions.ToDouble(SqlReader.GetValue(0));
+                }
+            }
+            catch (Exception ex)
+            {
+            }
+
+            SqlKonekcija.Close();
+        }
+
+        private void SoberiVkupno()
+        {
+            SqlClient.SqlCommand SqlKMD;
+            var SqlKonekcija = new SqlClient.SqlConnection();
+            SqlKMD = new SqlClient.SqlCommand();
+            SqlKonekcija.ConnectionString = modKonekcija.KonekcijaGlavna;
+            SqlClient.SqlDataReader SqlReader;
+            string sSSQL = "SELECT SUM(narVkupno) from dNaracki WHERE narKluc = @narKluc";
+            SqlKMD.CommandText = sSSQL;
+            SqlKMD.Connection = SqlKonekcija;
+            SqlKonekcija.Open();
+            SqlKMD = new SqlClient.SqlCommand(sSSQL, SqlKonekcija);
+            SqlKMD.Parameters.AddWithValue("@narKluc", (object)NarackaBroj ?? DBNull.Value);
+            SqlReader = SqlKMD.ExecuteReader();
+            try
+            {
+                if (SqlReader.HasRows)
+                {
+                    while (SqlReader.Read())
+                        VkSODDV = Conversions.ToDouble(SqlReader.GetValue(0));
+                }
+            }
+            catch (Exception ex)
+            {
+            }
+
+            SqlKonekcija.Close();
+        }
+
+        private void gridBaza_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            PopolniTabela1();
+        }
+
+        private void gridBaza_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            foreach (DataGridViewRow row in gridBaza.Rows)
+            {
+                if (Operators.CompareString(gridBaza.Rows[e.RowIndex].Cells[12].Value.ToString(), "Неплатена", false) == 0)
+                {
+                    gridBaza.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.MistyRose;
+                }
+                else
+                {
+                    gridBaza.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.LightBlue;
+                }
+            }
+        }
+
+        private void gridBaza_SelectionChanged(object sender, EventArgs e)
+        {
+            PopolniTabela1();
+        }
+
+        private void PopolniTabela1()
+        {
+            zaNaracka = gridBaza.CurrentRow.Cells[0].Value.ToString();
+            SqlClient.SqlConnection SqlKonekcija = new SqlClient.SqlConnection();
+            SqlKonekcija.ConnectionString = modKonekcija.KonekcijaGlavna;
+            SqlClient.SqlDataAdapter SqlAdapter;
+            var Dgw_DataBindingSource = new BindingSource();
+            DataSet ds;
+            string ssql = "SELECT narStavka, narArtikal, artKluc, artIme, narEdm, narKol, narCenaBez, narDDV, narCenaSo, narVkupnoBez, narVkupnoDDV, narVkupno FROM dNaracki, dArtikli WHERE narArtikal = artKluc AND narKluc = @narKluc";
+            SqlAdapter = new SqlClient.SqlDataAdapter(ssql, SqlKonekcija);
+            SqlAdapter.SelectCommand.Parameters.AddWithValue("@narKluc", zaNaracka);
+            ds = new DataSet();
+            SqlAdapter.Fill(ds, "dArtikli");
+            Dgw_DataBindingSource.DataSource = ds.Tables[0];
+            gridBaza1.DataSource = null;
+            gridBaza1.DataSource = Dgw_DataBindingSource;
+            gridBaza1.RowHeadersWidth = 20;
+            gridBaza1.Columns[0].Width = 30;
+            gridBaza1.Columns[0].HeaderText = "#";
+            gridBaza1.Columns[1].Visible = false;
+            gridBaza1.Columns[2].HeaderText = " ";
+            gridBaza1.Columns[2].Width = 80;
+            gridBaza1.Columns[2].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            gridBaza1.Columns[3].Width = 230;
+            gridBaza1.Columns[3].HeaderText = "Артикал";
+            gridBaza1.Columns[4].Width = 40;
+            gridBaza1.Columns[4].HeaderText = "едм";
+            gridBaza1.Columns[4].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            gridBaza1.Columns[5].Width = 40;
+            gridBaza1.Columns[5].HeaderText = "кол";
+            gridBaza1.Columns[5].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            gridBaza1.Columns[6].Width = 100;
+            gridBaza1.Columns[6].HeaderText = "Прод цена.";
+            gridBaza1.Columns[6].DefaultCellStyle.Format = "#,#0.00";
+            gridBaza1.Columns[6].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            gridBaza1.Columns[7].Width = 100;
+            gridBaza1.Columns[7].HeaderText = "Ддв";
+            gridBaza1.Columns[7].DefaultCellStyle.Format = "#,#0.00";
+            gridBaza1.Columns[7].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            gridBaza1.Columns[8].Width = 80;
+            gridBaza1.Columns[8].HeaderText = "Цена со ддв";
+            gridBaza1.Columns[8].DefaultCellStyle.Format = "#,#0.00";
+            gridBaza1.Columns[8].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            gridBaza1.Columns[9].Width = 80;
+            gridBaza1.Columns[9].HeaderText = "Износ без ддв";
+            gridBaza1.Columns[9].DefaultCellStyle.Format = "#,#0.00";
+            gridBaza1.Columns[9].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            gridBaza1.Columns[10].Width = 80;
+            gridBaza1.Columns[10].HeaderText = "Износ ддв";
+            gridBaza1.Columns[10].DefaultCellStyle.Format = "#,#0.00";
+            gridBaza1.Columns[10].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            gridBaza1.Columns[11].Width = 80;
+            gridBaza1.Columns[11].HeaderText = "Износ со ддв";
+            gridBaza1.Columns[11].DefaultCellStyle.Format = "#,#0.00";
+            gridBaza1.Columns[11].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+        }
+
+        private void BrisiNaracka()
+        {
+            zaNaracka = gridBaza.CurrentRow.Cells[0].Value.ToString();
+            DialogResult Izbor;
+            Izbor = default;
+            Izbor = (DialogResult)Interaction.MsgBox("Дали сте сигурни дека сакате да го избришете селектираниот рекорд?", MsgBoxStyle.YesNo, "Бришење на рекорд од базата");
+            if (Izbor == DialogResult.Yes)
+            {
+                SqlClient.SqlCommand SqlKMD;
+                var SqlKonekcija = new SqlClient.SqlConnection();
+                SqlKMD = new SqlClient.SqlCommand();
+                string sSSQL = "DELETE FROM dNaracki WHERE narKluc = @narKluc";
+                SqlKonekcija.ConnectionString = modKonekcija.KonekcijaGlavna;
+                SqlKMD.CommandText = sSSQL;
+                SqlKMD.Parameters.AddWithValue("@narKluc", zaNaracka);
+                SqlKMD.Connection = SqlKonekcija;
+                SqlKonekcija.Open();
+                SqlKMD.ExecuteNonQuery();
+                SqlKonekcija.Close();
+            }
+        }
+
+        private void btnPromeni_Click(object sender, EventArgs e)
+        {
+            modProgram.PromenaZaNaracka = gridBaza.CurrentRow.Cells[0].Value.ToString();
+            frmPromeniNaracki forma = My.MyProject.Forms.frmPromeniNaracki;
+            forma.MdiParent = My.MyProject.Forms.frmGlavna;
+            forma.WindowState = FormWindowState.Normal;
+            forma.StartPosition = FormStartPosition.CenterScreen;
+            forma.Show();
+            forma = null;
+        }
+
+        private void btnPecatiPregled_Click(object sender, EventArgs e)
+        {
+            PecatiPregled();
+        }
+
+        private void btnPecati_Click(object sender, EventArgs e)
+        {
+            pecatiDokument();
+        }
+
+        private void BrisiPrint()
+        {
+            SqlClient.SqlCommand SqlKMD;
+            var SqlKonekcija = new SqlClient.SqlConnection();
+            SqlKMD = new SqlClient.SqlCommand();
+            string sSSQL = "DELETE FROM dPrintSQL";
+            SqlKonekcija.ConnectionString = modKonekcija.KonekcijaGlavna;
+            SqlKMD.CommandText = sSSQL;
+            SqlKMD.Connection = SqlKonekcija;
+            SqlKonekcija.Open();
+            SqlKMD.ExecuteNonQuery();
+            SqlKonekcija.Close();
+        }
+
+        private void PecatiPregled()
+        {
+            PrintSQL = "SELECT prtsPrintKluc, prtsBrojac, prtsTxt1, prtsBroj1, prtsTxt2, prtsData1, prtsBroj2,  prtsData2,  prtsIznos1, prtsIznos2, prtsIznos3, prtsIznos4, prtsIznos5, prtsIznos6, prtsTxt3, prtsBroj3,  prtsData4, prtsTxt4 FROM dPrintSQL";
+            Report = "crPregledNaracki.rpt";
+            DataSet mDataSet = new DataSet();
+            var mDataAdapter = new SqlClient.SqlDataAdapter();
+            var msqlConn = new SqlClient.SqlConnection();
+            msqlConn.ConnectionString = modKonekcija.KonekcijaGlavna;
+            mDataAdapter.SelectCommand = new SqlClient.SqlCommand(PrintSQL, msqlConn);
+            mDataAdapter.Fill(mDataSet);
+            string reportPath = My.MySettingsProperty.Settings.PatekaProgram + @"\" + Report;
+            if (!File.Exists(reportPath))
+                throw new Exception("Unable to locate report file:" + "\r\n" + reportPath);
+            var mReportDocument = new ReportDocument();
+            mReportDocument.Load(reportPath);
+            mReportDocument.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, "sa", "<password>");
+            mReportDocument.VerifyDatabase();
+            mReportDocument.SetDataSource(mDataSet);
+            My.MyProject.Forms.frmPecati.Text = "Прегледи";
+            My.MyProject.Forms.frmPecati.StartPosition = FormStartPosition.CenterScreen;
+            My.MyProject.Forms.frmPecati.CrystalReportViewer1.ShowRefreshButton = false;
+            My.MyProject.Forms.frmPecati.CrystalReportViewer1.ShowCloseButton = false;
+            My.MyProject.Forms.frmPecati.CrystalReportViewer1.ShowGroupTreeButton = false;
+            My.MyProject.Forms.frmPecati.CrystalReportViewer1.ReportSource = mReportDocument;
+            My.MyProject.Forms.frmPecati.MdiParent = My.MyProject.Forms.frmGlavna;
+            My.MyProject.Forms.frmPecati.Show();
+        }
+
+        private void pecatiDokument()
+        {
+            try
+            {
+                zaNaracka = gridBaza.CurrentRow.Cells[0].Value.ToString();
+                Tabela = "dNaracki";
+                PrintSQL = "SELECT narKluc, narDelovenPartner, dpKluc, dpAdresa, dpIme, dpMesto, mesKluc, mesDrzava, mesPtt, narDataNaracka, narRok, narDataDospeva,narCeniDDV, narStavka, narArtikal, artKluc, artIme, artTarifa, ddvKluc, ddvTarifa, narEdm, narKol, narCenaBez, narDDV, narCenaSo, narVkupno, narKapar, narPlatena, narVkupnoBez,  narVkupnoDDV FROM dNaracki, dDelovniPartneri, dArtikli, dMesta, dDDVTarifi WHERE narDelovenPartner = dpKluc AND narArtikal =  artKluc AND artTarifa = ddvKluc AND dpMesto = mesKluc AND narKluc = @narKluc";
+                Report = "crNaracki.rpt";
+                DataSet mDataSet = new DataSet();
+                var mDataAdapter = new SqlClient.SqlDataAdapter();
+                var msqlConn = new SqlClient.SqlConnection();
+                msqlConn.ConnectionString = modKonekcija.KonekcijaGlavna;
+                mDataAdapter.SelectCommand = new SqlClient.SqlCommand(PrintSQL, msqlConn);
+                mDataAdapter.SelectCommand.Parameters.AddWithValue("@narKluc", zaNaracka);
+                mDataAdapter.Fill(mDataSet, Tabela);
+                string reportPath = My.MySettingsProperty.Settings.PatekaProgram + @"\" + Report;
+                if (!File.Exists(reportPath))
+                    throw new Exception("Unable to locate report file:" + "\r\n" + reportPath);
+                var mReportDocument = new ReportDocument();
+                mReportDocument.Load(reportPath);
+                mReportDocument.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, "sa", "<password>");
+                mReportDocument.VerifyDatabase();
+                mReportDocument.SetDataSource(mDataSet);
+                My.MyProject.Forms.frmPecati.Text = "Прегледи";
+                My.MyProject.Forms.frmPecati.StartPosition = FormStartPosition.CenterScreen;
+                My.MyProject.Forms.frmPecati.CrystalReportViewer1.ShowRefreshButton = false;
+                My.MyProject.Forms.frmPecati.CrystalReportViewer1.ShowCloseButton = false;
+                My.MyProject.Forms.frmPecati.CrystalReportViewer1.ShowGroupTreeButton = false;
+                My.MyProject.Forms.frmPecati.CrystalReportViewer1.ReportSource = mReportDocument;
+                My.MyProject.Forms.frmPecati.MdiParent = My.MyProject.Forms.frmGlavna;
+                My.MyProject.Forms.frmPecati.Show();
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+
+        private void ПлатенаToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            zaNaracka = gridBaza.CurrentRow.Cells[0].Value.ToString();
+            SqlClient.SqlCommand SqlKMD;
+            var SqlKonekcija = new SqlClient.SqlConnection();
+            SqlKMD = new SqlClient.SqlCommand();
+            string sSSQL = "UPDATE dNaracki SET narPlatena = 'TRUE' WHERE narKluc = @narKluc";
+            SqlKonekcija.ConnectionString = modKonekcija.KonekcijaGlavna;
+            SqlKMD.CommandText = sSSQL;
+            SqlKMD.Parameters.AddWithValue("@narKluc", zaNaracka);
+            SqlKMD.Connection = SqlKonekcija;
+            SqlKonekcija.Open();
+            SqlKMD.ExecuteNonQuery();
+            SqlKonekcija.Close();
+            PopolniTabela();
+        }
+
+        private void НеплатенаToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            zaNaracka = gridBaza.CurrentRow.Cells[0].Value.ToString();
+            SqlClient.SqlCommand SqlKMD;
+            var SqlKonekcija = new SqlClient.SqlConnection();
+            SqlKMD = new SqlClient.SqlCommand();
+            string sSSQL = "UPDATE dNaracki SET narPlatena = 'FALSE' WHERE narKluc = @narKluc";
+            SqlKonekcija.ConnectionString = modKonekcija.KonekcijaGlavna;
+            SqlKMD.CommandText = sSSQL;
+            SqlKMD.Parameters.AddWithValue("@narKluc", zaNaracka);
+            SqlKMD.Connection = SqlKonekcija;
+            SqlKonekcija.Open();
+            SqlKMD.ExecuteNonQuery();
+            SqlKonekcija.Close();
+            PopolniTabela();
+        }
+    }
+}
