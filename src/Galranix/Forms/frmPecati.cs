@@ -1,0 +1,10 @@
+namespace Galranix
+{
+    public partial class frmPecati
+    {
+        public frmPecati()
+        {
+            InitializeComponent();
+        }
+    }
+}
