@@ -906,7 +906,7 @@ namespace Galranix
 			da.Fill(ds);
 			
 			
-			string reportPath = My.MySettingsProperty.Settings.PatekaProgram + @"\" + Report;
+			string reportPath = My.MySettingsProperty.Settings.PatekaProgram + System.IO.Path.DirectorySeparatorChar + Report;
 			if (!System.IO.File.Exists(reportPath))
 				throw new Exception("Unable to locate report file:" + "\r\n" + reportPath);
 			

@@ -607,7 +607,7 @@ namespace Galranix {
             connection.ConnectionString = modKonekcija.KonekcijaGlavna;
             dataAdapter.SelectCommand = new SqlCommand(PrintSQL, connection);
             dataAdapter.Fill(dataSet, Tabela);
-            string pathReport = My.MySettingsProperty.Settings.PatekaProgram + "\\" + Report;
+            string pathReport = My.MySettingsProperty.Settings.PatekaProgram + System.IO.Path.DirectorySeparatorChar + Report;
             if (!System.IO.File.Exists(pathReport)) {
                 throw new System.Exception("Unable to locate report file:\r\n" + pathReport);
             }

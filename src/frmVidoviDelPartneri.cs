@@ -378,7 +378,7 @@ namespace Galranix
 			sqlCon.ConnectionString = modKonekcija.KonekcijaGlavna;
 			sda.SelectCommand = new SqlCommand(PrintSQL, sqlCon);
 			sda.Fill(ds, Tabela);
-			string reportPath = My.MySettingsProperty.Settings.PatekaProgram + "\\" + Report;
+			string reportPath = My.MySettingsProperty.Settings.PatekaProgram + System.IO.Path.DirectorySeparatorChar + Report;
 			if (!File.Exists(reportPath)) {
 				throw (new Exception("Unable to locate report file:\r\n" + reportPath));
 			}

@@ -1206,6 +1206,7 @@ namespace Galranix {
 
 		private void frmGlavna_Load(object sender, EventArgs e)
 		{
+			modProgram.Jazici();
 			MDVerzija.Text = "FenbeniaHRM v." + My.MySettingsProperty.Settings.ProgramVerzija;
 			Vreme.Start();
 			NajdiUpdate();
@@ -1216,7 +1217,6 @@ namespace Galranix {
 			form.Show();
 			form = null;
 			Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\Control Panel\\International", "sShortDate", "dd-MM-yyyy");
-			modProgram.Jazici();
 		}
 
 		private void frmGlavna_FormClosing(object sender, FormClosingEventArgs e)
@@ -1236,7 +1236,7 @@ namespace Galranix {
 			HttpWebResponse response;
 			string content;
 			string version;
-			request = (HttpWebRequest)HttpWebRequest.Create("http://updates.example/Galranix/UpdateNov.txt");
+			request = (HttpWebRequest)HttpWebRequest.Create(My.MySettingsProperty.Settings.UpdateAdresa);
 			response = (HttpWebResponse)request.GetResponse();
 			var reader = new StreamReader(response.GetResponseStream());
 			content = reader.ReadToEnd();

@@ -1031,7 +1031,7 @@ namespace Galranix
             da.Fill(ds, Tabela);
 
             string reportPath = MySettingsProperty.Settings.PatekaProgram +
-             "\\" + Report;
+             System.IO.Path.DirectorySeparatorChar + Report;
 
             if (!System.IO.File.Exists(reportPath))
                 throw new Exception("Unable to locate report file:" +

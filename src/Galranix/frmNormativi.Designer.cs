@@ -1426,7 +1426,7 @@ namespace Galranix
             sqlAdapter.SelectCommand = new System.Data.SqlClient.SqlCommand(PrintSQL, cnn);
             sqlAdapter.Fill(objds, "dPrintSQL");
             string fileName;
-            fileName = My.MySettings.Default.PatekaProgram + @"\" + Report + "";
+            fileName = My.MySettings.Default.PatekaProgram + System.IO.Path.DirectorySeparatorChar + Report + "";
             if (!System.IO.File.Exists(fileName))
             {
                 throw new Exception("Unable to locate report file:" + System.Environment.NewLine + fileName + "");

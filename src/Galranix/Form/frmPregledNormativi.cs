@@ -515,7 +515,7 @@ namespace Galranix
             sqlDataAdapter1.SelectCommand = new SqlCommand(PrintSQL, sqlConnection1);
             sqlDataAdapter1.Fill(DT, "dPrintSQL");
 
-            string reportPath = My.MySettingsProperty.Settings.PatekaProgram + "\\" + Report;
+            string reportPath = My.MySettingsProperty.Settings.PatekaProgram + System.IO.Path.DirectorySeparatorChar + Report;
             if (!File.Exists(reportPath))
             {
                 {
@@ -565,7 +565,7 @@ namespace Galranix
             sqlDataAdapter1.SelectCommand = new SqlCommand(PrintSQL, sqlConnection1);
             sqlDataAdapter1.Fill(DT, "dPrintSQL");
 
-            string reportPath = My.MySettingsProperty.Settings.PatekaProgram + "\\" + Report;
+            string reportPath = My.MySettingsProperty.Settings.PatekaProgram + System.IO.Path.DirectorySeparatorChar + Report;
             if (!File.Exists(reportPath))
             {
                 {

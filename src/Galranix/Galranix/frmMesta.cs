@@ -381,7 +381,7 @@ namespace Galranix
 			adapter.SelectCommand = new SqlCommand(PrintSQL, cnn);
 			adapter.Fill(dataSet, Tabela);
 
-			string patekaIzvestaj = My.MySettingsProperty.Settings.PatekaProgram + "\\" + Report;
+			string patekaIzvestaj = My.MySettingsProperty.Settings.PatekaProgram + System.IO.Path.DirectorySeparatorChar + Report;
 			if (!File.Exists(patekaIzvestaj))
 			{
 				throw new Exception("Unable to locate report file:\r\n" + patekaIzvestaj);

@@ -14,7 +14,7 @@ namespace Galranix
         
         static modKonekcija()
         {
-            Server = "sqlserver.example\\erpdb";
+            Server = My.MySettingsProperty.Settings.Server;
             Baza = "Galranix_2014";
             UserBaza = "sa";
             PassBaza = "<password>";

@@ -489,7 +489,7 @@ namespace Galranix
             msqlConn.ConnectionString = modKonekcija.KonekcijaGlavna;
             mDataAdapter.SelectCommand = new SqlClient.SqlCommand(PrintSQL, msqlConn);
             mDataAdapter.Fill(mDataSet);
-            string reportPath = My.MySettingsProperty.Settings.PatekaProgram + @"\" + Report;
+            string reportPath = My.MySettingsProperty.Settings.PatekaProgram + System.IO.Path.DirectorySeparatorChar + Report;
             if (!File.Exists(reportPath))
                 throw new Exception("Unable to locate report file:" + "\r\n" + reportPath);
             var mReportDocument = new ReportDocument();
@@ -522,7 +522,7 @@ namespace Galranix
                 mDataAdapter.SelectCommand = new SqlClient.SqlCommand(PrintSQL, msqlConn);
                 mDataAdapter.SelectCommand.Parameters.AddWithValue("@narKluc", zaNaracka);
                 mDataAdapter.Fill(mDataSet, Tabela);
-                string reportPath = My.MySettingsProperty.Settings.PatekaProgram + @"\" + Report;
+                string reportPath = My.MySettingsProperty.Settings.PatekaProgram + System.IO.Path.DirectorySeparatorChar + Report;
                 if (!File.Exists(reportPath))
                     throw new Exception("Unable to locate report file:" + "\r\n" + reportPath);
                 var mReportDocument = new ReportDocument();

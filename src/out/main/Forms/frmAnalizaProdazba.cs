@@ -783,7 +783,7 @@ namespace Galranix {
             DataSet Da1Dataset1 = new DataSet();
             Da1.Fill(Da1Dataset1);
 
-            string reportPath = My.MySettingsProperty.Settings.PatekaProgram + @"\" + Report;
+            string reportPath = My.MySettingsProperty.Settings.PatekaProgram + System.IO.Path.DirectorySeparatorChar + Report;
             if (!File.Exists(reportPath))
                 throw new Exception("Unable to locate report file:" + Constants.vbCr + Constants.vbLf + reportPath);
 
