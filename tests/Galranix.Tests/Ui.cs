@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Npgsql;
+
+namespace Galranix.Tests
+{
+    // Drives the program's forms on one UI thread with a message loop, as the program runs them:
+    // a MsgBox that opens is answered as a user would (Odgovor) and its text is kept (Poraki).
+    static class Ui
+    {
+        private static Control marshal;
+        public static DialogResult Odgovor = DialogResult.Yes;
+        public static readonly List<string> Poraki = new List<string>();
+
+        private static void Pocni()
+        {
+            var ready = new ManualResetEvent(false);
+            var thread = new Thread(() =>
+            {
+                marshal = new Control();
+                marshal.CreateControl();
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => OdgovoriPoraka();
+                timer.Start();
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+        }
+
+        private static void OdgovoriPoraka()
+        {
+            foreach (Form forma in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (forma.GetType().Name == "MessageBoxForm" && forma.Visible)
+                {
+                    var tekst = forma.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Poraki.Add(Convert.ToString(tekst?.GetValue(forma)));
+                    forma.DialogResult = Odgovor;
+                }
+            }
+        }
+
+        public static void Do(Action action)
+        {
+            lock (Poraki)
+            {
+                if (marshal == null)
+                {
+                    Pocni();
+                }
+            }
+            ExceptionDispatchInfo greska = null;
+            marshal.Invoke((MethodInvoker)(() =>
+            {
+                try
+                {
+                    action();
+                    Application.DoEvents();
+                }
+                catch (Exception ex)
+                {
+                    greska = ExceptionDispatchInfo.Capture(ex);
+                }
+            }));
+            greska?.Throw();
+        }
+
+        public static T Do<T>(Func<T> func)
+        {
+            T rezultat = default(T);
+            Do(() => { rezultat = func(); });
+            return rezultat;
+        }
+
+        // The main window as the program starts it; logged in through frmVlez and the year choice when the menus are still closed.
+        public static frmGlavna Glavna()
+        {
+            return Do(() =>
+            {
+                frmGlavna glavna = My.MyProject.Forms.frmGlavna;
+                if (!glavna.Visible)
+                {
+                    glavna.Show();
+                }
+                if (!glavna.MGSifrarnici.Enabled)
+                {
+                    Baza.Izvrsi("UPDATE dKorisnici SET korLozinka = 'tajna' WHERE korUser = 'admin'");
+                    frmVlez vlez = My.MyProject.Forms.frmVlez;
+                    vlez.MdiParent = glavna;
+                    vlez.Show();
+                    vlez.txtKorisnikID.Text = "admin";
+                    vlez.txtKorisnikLozinka.Text = "tajna";
+                    vlez.btnVlez.PerformClick();
+                    My.MyProject.Forms.frmIzborGodina.btnPotvrdi.PerformClick();
+                }
+                return glavna;
+            });
+        }
+    }
+
+    // The seeded database, read and prepared directly.
+    static class Baza
+    {
+        private const string Konekcija = "Host=localhost;Database=Galranix_2014;Username=sa;Password=<password>";
+
+        public static void Izvrsi(string sql)
+        {
+            using (var konekcija = new NpgsqlConnection(Konekcija))
+            {
+                konekcija.Open();
+                new NpgsqlCommand(sql, konekcija).ExecuteNonQuery();
+            }
+        }
+
+        public static object Vrednost(string sql)
+        {
+            using (var konekcija = new NpgsqlConnection(Konekcija))
+            {
+                konekcija.Open();
+                return new NpgsqlCommand(sql, konekcija).ExecuteScalar();
+            }
+        }
+    }
+}
