@@ -2,7 +2,8 @@
 # Starts the stand-in services Galranix runs against (README: "Stand-ins"):
 #  - PostgreSQL in SQL Server's place: the role and database that modKonekcija names, the T-SQL
 #    compatibility script (stubs/tsql.sql), then the program's schema and seed (src/Baza/Galranix.sql);
-#  - the update server: stubs/update served over HTTP where the UpdateAdresa setting points.
+#  - the update server: stubs/update served over HTTP where the UpdateAdresa setting points;
+#  - a display for the forms: Xvfb on :99.
 # Run it twice and it leaves the same working database.
 set -euo pipefail
 cd "$(dirname "$0")/.."
@@ -26,4 +27,8 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/8765) 2>/dev/null; then
     nohup python3 -m http.server 8765 --bind 127.0.0.1 --directory stubs/update >/dev/null 2>&1 &
     for i in $(seq 1 30); do (exec 3<>/dev/tcp/127.0.0.1/8765) 2>/dev/null && break; sleep 0.3; done
 fi
-echo "Stand-in services ready: PostgreSQL (Galranix_2014) and the update server on port 8765."
+if [ ! -e /tmp/.X11-unix/X99 ]; then
+    nohup Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+    for i in $(seq 1 30); do [ -e /tmp/.X11-unix/X99 ] && break; sleep 0.3; done
+fi
+echo "Stand-in services ready: PostgreSQL (Galranix_2014), the update server on port 8765, Xvfb on :99."
