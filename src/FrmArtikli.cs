@@ -1633,7 +1633,7 @@ namespace Galranix
 				My.MyProject.Forms.frmPrikazSifrarnik.MdiParent = My.MyProject.Forms.frmGlavna;
 				My.MyProject.Forms.frmPrikazSifrarnik.Show();
 				modSifrarniciNaracki.PopolniGridDDVTarifi();
-				modProgram.Prebaraj = 1;
+				modProgram.Prebaraj = 8;
 			}
 		}
 

@@ -175,11 +175,11 @@ namespace Galranix {
                 while ((dr.Read() == true)) {
 
                     txtIme.Text = Conversions.ToString(dr.GetValue(1));
+                    cbPodgrupa.Checked = Conversions.ToBoolean(dr.GetValue(5));
                     txtGrpOd.Text = Conversions.ToString(dr.GetValue(2));
                     txtGrpDo.Text = Conversions.ToString(dr.GetValue(3));
                     Boja = Conversions.ToString(dr.GetValue(4));
                     btnBoja.BackColor = Color.FromArgb(Conversions.ToInteger(Boja));
-                    cbPodgrupa.Checked = Conversions.ToBoolean(dr.GetValue(5));
                     cbPasiven.Checked = Conversions.ToBoolean(dr.GetValue(6));
                 }
             }

@@ -93,10 +93,12 @@ namespace Galranix
             else if ((modProgram.Prebaraj == 3))
             {
                 // Вид на артикли
+                BarajGridArtikli();
             }
             else if ((modProgram.Prebaraj == 4))
             {
                 // Деловни партнери
+                BarajGridDelovniPartneri();
             }
             else if ((modProgram.Prebaraj == 5))
             {

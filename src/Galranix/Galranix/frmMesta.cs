@@ -351,7 +351,7 @@ namespace Galranix
 			{
 				modProgram.BarajTxt = txtBaraj;
 
-				string sqlN = Conversions.ToString(modProgram.BarajVoSifrarnik("mesKluc", "mesDrzava", "MESdRZAVA", "dmESTA", ""));
+				string sqlN = "SELECT mesKluc, mesDrzava FROM dMesta WHERE mesKluc <> ' ' AND mesDrzava LIKE '" + (txtBaraj.Text ?? "").Replace("'", "''") + "%'";
 				var adapter = new SqlDataAdapter(sqlN, cnn);
 				var dataSet = new DataSet();
 				bnGrid.BindingSource = bindingData;
