@@ -1183,7 +1183,7 @@ namespace Galranix
 
 			SqlDataAdapter myCommand;
 			BindingSource Bs = new BindingSource();
-			string SqlStr = "SELECT artKluc, artIme FROM dArtikli WHERE ArtKluc > 0" + TipStatus + "ORDER BY CAST(artKLuc as int)";
+			string SqlStr = "SELECT artKluc, artIme FROM dArtikli WHERE ArtKluc > 0" + TipStatus + " ORDER BY CAST(artKLuc as int)";
 			bnGrid.BindingSource = Bs;
 			myCommand = new SqlDataAdapter(SqlStr, MyConnection);
 
@@ -1281,7 +1281,8 @@ namespace Galranix
 
 		private void gridBaza_SelectionChanged(object sender, EventArgs e)
 		{
-			PopolniPolinja();
+			if (gridBaza.CurrentRow != null)
+				PopolniPolinja();
 		}
 
 		private void txtBaraj_TextChanged(object sender, EventArgs e)

@@ -70,7 +70,7 @@ CREATE TABLE IF NOT EXISTS dGrupiArtikli (
 
 CREATE TABLE IF NOT EXISTS dDDVTarifi (
     ddvKluc int PRIMARY KEY,
-    ddvTarifa numeric(18, 2) NOT NULL DEFAULT 0,
+    ddvTarifa int NOT NULL DEFAULT 0,
     ddvOpis varchar(100),
     ddvPasiven boolean NOT NULL DEFAULT false
 );

@@ -894,7 +894,8 @@ namespace Galranix
 
         private void gridBaza_SelectionChanged(object sender, EventArgs e)
         {
-            PopolniPolinja();
+            if (gridBaza.CurrentRow != null)
+                PopolniPolinja();
         }
 
         private void txtBaraj_TextChanged(object sender, EventArgs e)

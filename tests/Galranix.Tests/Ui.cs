@@ -6,6 +6,7 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Npgsql;
+using Xunit;
 
 namespace Galranix.Tests
 {
@@ -104,6 +105,45 @@ namespace Galranix.Tests
                 }
                 return glavna;
             });
+        }
+    }
+
+    // Grids, keys and keyboard as a user sees and uses them.
+    static class Forma
+    {
+        public static List<string> Klucevi(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(red => Convert.ToString(red.Cells[0].Value)).ToList();
+        }
+
+        public static void Izberi(DataGridView grid, object kluc)
+        {
+            DataGridViewRow red = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == Convert.ToString(kluc));
+            grid.CurrentCell = red.Cells[0];
+        }
+
+        public static void Pritisni(Control kontrola, Keys kopce)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kontrola, new object[] { new KeyEventArgs(kopce) });
+        }
+
+        // F2 in a combo opens the look-up; its search narrows the list and Enter hands the row to the combo.
+        public static List<string> Sifrarnik(ComboBox combo, string prebaraj, object kluc)
+        {
+            Pritisni(combo, Keys.F2);
+            frmPrikazSifrarnik sifrarnik = My.MyProject.Forms.frmPrikazSifrarnik;
+            sifrarnik.txtPrebaraj.Text = prebaraj;
+            List<string> najdeni = Klucevi(sifrarnik.gridBaza);
+            Izberi(sifrarnik.gridBaza, kluc);
+            Pritisni(sifrarnik.gridBaza, Keys.Return);
+            Assert.False(sifrarnik.Visible);
+            return najdeni;
+        }
+
+        public static DataGridView Pecateno()
+        {
+            Assert.True(My.MyProject.Forms.frmPecati.Visible);
+            return My.MyProject.Forms.frmPecati.CrystalReportViewer1;
         }
     }
 

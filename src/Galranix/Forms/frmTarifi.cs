@@ -125,7 +125,8 @@ namespace Galranix
 		
 		private void gridBaza_SelectionChanged(object sender, System.EventArgs e)
 		{
-			PopolniPolinja();
+			if (gridBaza.CurrentRow != null)
+				PopolniPolinja();
 		}
 		
 		private void txtBaraj_TextChanged(object sender, System.EventArgs e)
