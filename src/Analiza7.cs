@@ -217,7 +217,7 @@ namespace Galranix
 			//
 			//btnPecati
 			//
-			this.btnPecati.Enabled = false;
+			this.btnPecati.Enabled = true;
 			this.btnPecati.Image = global::Galranix.My.Resources.Resources.pecati_sredno;
 			this.btnPecati.Location = new System.Drawing.Point(556, 4);
 			this.btnPecati.Name = "btnPecati";

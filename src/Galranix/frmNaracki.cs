@@ -273,6 +273,7 @@ namespace Galranix
 			} else if (NovaNaracka == 1) {
 				btnNovo.Enabled = true;
 				NovaNaracka = 0;
+				PromeniPodatok = 0;
 				btnVnesi.Text = "Внеси";
 				btnIzlez.Text = "Излези";
 				
@@ -574,7 +575,7 @@ namespace Galranix
 			cmbArtikli.SelectedValue = 1;
 			txtKolicina.Text = Conversions.ToString(0);
 			txtDDV.Text = Strings.Format(0, "#,#0.00");
-			txtVkSoDDV.Text = Strings.Format(0, "#,#0.00");
+			txtIznosSoDDV.Text = Strings.Format(0, "#,#0.00");
 			txtVkupno.Text = Strings.Format(0, "#,#0.00");
 		}
 		
@@ -612,7 +613,7 @@ namespace Galranix
 			cmbArtikli.SelectedValue = 1;
 			txtKolicina.Text = Conversions.ToString(0);
 			txtDDV.Text = Strings.Format(0, "#,#0.00");
-			txtVkSoDDV.Text = Strings.Format(0, "#,#0.00");
+			txtIznosSoDDV.Text = Strings.Format(0, "#,#0.00");
 			txtVkupno.Text = Strings.Format(0, "#,#0.00");
 		}
 		

@@ -17,12 +17,14 @@ namespace Galranix.Tests
         private static Control marshal;
         public static DialogResult Odgovor = DialogResult.Yes;
         public static readonly List<string> Poraki = new List<string>();
+        private static readonly List<ExceptionDispatchInfo> greski = new List<ExceptionDispatchInfo>();
 
         private static void Pocni()
         {
             var ready = new ManualResetEvent(false);
             var thread = new Thread(() =>
             {
+                Application.ThreadException += (s, e) => greski.Add(ExceptionDispatchInfo.Capture(e.Exception));
                 marshal = new Control();
                 marshal.CreateControl();
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -66,6 +68,11 @@ namespace Galranix.Tests
                 {
                     action();
                     Application.DoEvents();
+                    if (greski.Count > 0)
+                    {
+                        greska = greski[0];
+                        greski.Clear();
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -122,8 +129,14 @@ namespace Galranix.Tests
             grid.CurrentCell = red.Cells[0];
         }
 
+        public static void Napusti(Control kontrola)
+        {
+            typeof(Control).GetMethod("OnLostFocus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kontrola, new object[] { EventArgs.Empty });
+        }
+
         public static void Pritisni(Control kontrola, Keys kopce)
         {
+            kontrola.Focus();
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kontrola, new object[] { new KeyEventArgs(kopce) });
         }
 

@@ -171,7 +171,7 @@ namespace Galranix
                     DataNaracka = Conversions.ToDate(SqlReader.GetValue(4));
                     RokNaracka = Conversions.ToInteger(SqlReader.GetValue(5));
                     DataDospeva = Conversions.ToDate(SqlReader.GetValue(6));
-                    Kapar = Conversions.ToInteger(SqlReader.GetValue(7));
+                    Kapar = Conversions.ToDouble(SqlReader.GetValue(7));
                     Platena = Conversions.ToBoolean(SqlReader.GetValue(8));
                     if (Platena)
                     {
@@ -481,7 +481,7 @@ namespace Galranix
 
         private void PecatiPregled()
         {
-            PrintSQL = "SELECT prtsPrintKluc, prtsBrojac, prtsTxt1, prtsBroj1, prtsTxt2, prtsData1, prtsBroj2,  prtsData2,  prtsIznos1, prtsIznos2, prtsIznos3, prtsIznos4, prtsIznos5, prtsIznos6, prtsTxt3, prtsBroj3,  prtsData4, prtsTxt4 FROM dPrintSQL";
+            PrintSQL = "SELECT prtsPrintKluc, prtsBrojac, prtsTxt1, prtsBroj1, prtsTxt2, prtsData1, prtsBroj2,  prtsData2,  prtsIznos1, prtsIznos2, prtsIznos3, prtsIznos4, prtsIznos5, prtsIznos6, prtsTxt3, prtsData3,  prtsData4, prtsTxt4 FROM dPrintSQL";
             Report = "crPregledNaracki.rpt";
             DataSet mDataSet = new DataSet();
             var mDataAdapter = new SqlClient.SqlDataAdapter();

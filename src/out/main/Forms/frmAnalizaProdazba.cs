@@ -592,8 +592,8 @@ namespace Galranix {
                 My.MyProject.Forms.frmPrikazSifrarnik.Close();
                 My.MyProject.Forms.frmPrikazSifrarnik.MdiParent = My.MyProject.Forms.frmGlavna;
                 My.MyProject.Forms.frmPrikazSifrarnik.Show();
-                modSifrarniciNaracki.PopolniGridVidDelovniPartneri();
-                modProgram.Prebaraj = 2;
+                modSifrarniciNaracki.PopolniGridDelovniPartneri();
+                modProgram.Prebaraj = 4;
             }
         }
 

@@ -1,0 +1,151 @@
+using System;
+using Xunit;
+
+namespace Galranix.Tests
+{
+    public class NarackiTests
+    {
+        // Partners (2 has a preferential price), places, groups, the 18% tariff and three articles.
+        private static void Podatoci()
+        {
+            Baza.Izvrsi("DELETE FROM dNaracki; DELETE FROM dDelovniPartneri WHERE dpKluc > 0; DELETE FROM dMesta; DELETE FROM dArtikli WHERE artKluc > 0; " +
+                        "DELETE FROM dGrupiArtikli WHERE grpKluc > 0; DELETE FROM dDDVTarifi; " +
+                        "INSERT INTO dMesta VALUES ('Скопје', '1000', 'Македонија', false), ('Битола', '7000', 'Македонија', false); " +
+                        "INSERT INTO dDelovniPartneri (dpKluc, dpIme, dpVid, dpMesto, dpBanka, dpPovlastenaCena, dpPasiven) VALUES " +
+                        "(1, 'Маркет Центар', 1, 'Скопје', 0, false, false), (2, 'Вино Промет', 1, 'Битола', 0, true, false); " +
+                        "INSERT INTO dGrupiArtikli VALUES (100, 'Пијалоци', 100, 199, '-1', true, false), (101, 'Сокови', 101, 101, '-1', false, false); " +
+                        "INSERT INTO dDDVTarifi VALUES (1, 18, 'Општа', false); " +
+                        "INSERT INTO dArtikli (artKluc, artIme, artGrupa, artTarifa, artEdm, artProdCena, artProdCenaPartner, artPasiven) VALUES " +
+                        "(1, 'Сок од јаболко', 101, 1, 'л', 118, 100, false), (2, 'Вода', 100, 1, 'л', 59, 50, false), (3, 'Сок од јагода', 101, 1, 'л', 118, 100, false)");
+        }
+
+        private static frmNaracki NovaNaracka(string broj, int partner)
+        {
+            frmGlavna glavna = Ui.Glavna();
+            glavna.MGVnesNaNaracki.PerformClick();
+            frmNaracki f = My.MyProject.Forms.frmNaracki;
+            f.txtBrojNaracka.Text = broj;
+            Forma.Napusti(f.txtBrojNaracka);
+            f.cmbDelPartner.SelectedValue = partner;
+            return f;
+        }
+
+        private static void Stavka(frmNaracki f, int artikal, string kolicina)
+        {
+            f.cmbArtikli.SelectedValue = artikal;
+            f.txtKolicina.Text = kolicina;
+            Forma.Napusti(f.txtKolicina);
+            f.btnVnesi.PerformClick();
+        }
+
+        [Fact]
+        public void NarackaSoDveStavkiPromenaBrisenjeKaparIPecatenje()
+        {
+            Podatoci();
+            Ui.Do(() =>
+            {
+                frmNaracki f = NovaNaracka("9001", 1);
+                Assert.True(f.cbDDV.Checked);
+                f.txtRok.Text = "15";
+                Forma.Napusti(f.txtRok);
+                Assert.Equal(f.txtDataOd.Value.AddDays(15), f.txtDataDo.Value);
+                f.btnNovo.PerformClick();
+                Assert.Equal("1", f.txtKluc.Text);
+
+                f.cmbArtikli.SelectedValue = 1;
+                Assert.Equal("118.00", f.txtIznosBezDDV.Text);
+                f.txtKolicina.Text = "2";
+                Forma.Napusti(f.txtKolicina);
+                Assert.Equal("18.00", f.txtDDV.Text);
+                Assert.Equal("118.00", f.txtIznosSoDDV.Text);
+                Assert.Equal("100.00", f.txtIznosBezDDV.Text);
+                f.btnVnesi.PerformClick();
+                Stavka(f, 2, "3");
+                Assert.Equal("5.00", f.txtVkKol.Text);
+                Assert.Equal("350.00", f.txtVkBez.Text);
+                Assert.Equal("63.00", f.txtVkDdv.Text);
+                Assert.Equal("413.00", f.txtVkSoDDV.Text);
+                Assert.Equal(63m, Baza.Vrednost("SELECT SUM(narVkupnoDDV) FROM dNaracki WHERE narKluc = 9001"));
+                Assert.Equal(15, Baza.Vrednost("SELECT narRok FROM dNaracki WHERE narKluc = 9001 AND narStavka = 2"));
+
+                Forma.Izberi(f.gridBaza, 2);
+                f.ПромениToolStripMenuItem.PerformClick();
+                Assert.Equal("50.00", f.txtIznosBezDDV.Text);
+                f.txtKolicina.Text = "4";
+                Forma.Napusti(f.txtKolicina);
+                f.btnVnesi.PerformClick();
+                Assert.Equal(236m, Baza.Vrednost("SELECT narVkupno FROM dNaracki WHERE narKluc = 9001 AND narStavka = 2"));
+                Assert.Equal(36m, Baza.Vrednost("SELECT narVkupnoDDV FROM dNaracki WHERE narKluc = 9001 AND narStavka = 2"));
+
+                // Откажи after "Промени податок", then the order loaded again by its number: the next Внеси adds a line.
+                Forma.Izberi(f.gridBaza, 1);
+                f.ПромениToolStripMenuItem.PerformClick();
+                f.btnIzlez.PerformClick();
+                f.txtBrojNaracka.Text = "9001";
+                Forma.Napusti(f.txtBrojNaracka);
+                Assert.Equal(2, f.gridBaza.Rows.Count);
+                Assert.Equal("3", f.txtKluc.Text);
+                Stavka(f, 3, "1");
+                Assert.Equal(3L, Baza.Vrednost("SELECT COUNT(*) FROM dNaracki WHERE narKluc = 9001"));
+
+                Forma.Izberi(f.gridBaza, 3);
+                f.БришиToolStripMenuItem.PerformClick();
+                Assert.Equal(2L, Baza.Vrednost("SELECT COUNT(*) FROM dNaracki WHERE narKluc = 9001"));
+                Assert.Equal("472.00", f.txtVkSoDDV.Text);
+
+                f.txtKapar.Text = "100.50";
+                Assert.Equal("371.50", f.txtOstanuva.Text);
+                Forma.Napusti(f.txtKapar);
+                Assert.Equal(100.5m, Baza.Vrednost("SELECT MAX(narKapar) FROM dNaracki WHERE narKluc = 9001"));
+
+                f.btnPecati.PerformClick();
+                Assert.Equal(2, Forma.Pecateno().Rows.Count);
+                f.btnIzlez.PerformClick();
+                f.btnIzlez.PerformClick();
+                Assert.True(f.IsDisposed);
+            });
+        }
+
+        [Fact]
+        public void PovlastenaCenaBezDDVIStavkaSoIstaCena()
+        {
+            Podatoci();
+            Ui.Do(() =>
+            {
+                frmNaracki f = NovaNaracka("9002", 2);
+                Assert.False(f.cbDDV.Checked);
+                f.btnNovo.PerformClick();
+                f.cmbArtikli.SelectedValue = 1;
+                Assert.Equal("100.00", f.txtIznosBezDDV.Text);
+                f.txtKolicina.Text = "1";
+                Forma.Napusti(f.txtKolicina);
+                Assert.Equal("18.00", f.txtDDV.Text);
+                Assert.Equal("118.00", f.txtIznosSoDDV.Text);
+                f.btnVnesi.PerformClick();
+                Assert.Equal(100m, Baza.Vrednost("SELECT narCenaBez FROM dNaracki WHERE narKluc = 9002 AND narStavka = 1"));
+
+                // The next article has the same price: no line may be saved without its VAT.
+                Stavka(f, 3, "2");
+                Assert.Equal(0L, Baza.Vrednost("SELECT COUNT(*) FROM dNaracki WHERE narKluc = 9002 AND narDdv = 0"));
+                f.btnIzlez.PerformClick();
+                f.btnIzlez.PerformClick();
+            });
+        }
+
+        [Fact]
+        public void SifrarnikNaPartneriIArtikliVoNaracka()
+        {
+            Podatoci();
+            Ui.Do(() =>
+            {
+                Ui.Glavna().MGVnesNaNaracki.PerformClick();
+                frmNaracki f = My.MyProject.Forms.frmNaracki;
+                Assert.Equal(new[] { "2" }, Forma.Sifrarnik(f.cmbDelPartner, "Вин", 2));
+                Assert.Equal(2, f.cmbDelPartner.SelectedValue);
+                Assert.Equal(new[] { "1", "3" }, Forma.Sifrarnik(f.cmbArtikli, "Сок", 3));
+                Assert.Equal(3, f.cmbArtikli.SelectedValue);
+                f.btnIzlez.PerformClick();
+            });
+        }
+    }
+}
