@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace Galranix.Tests
@@ -145,6 +146,160 @@ namespace Galranix.Tests
                 Assert.Equal(new[] { "1", "3" }, Forma.Sifrarnik(f.cmbArtikli, "Сок", 3));
                 Assert.Equal(3, f.cmbArtikli.SelectedValue);
                 f.btnIzlez.PerformClick();
+            });
+        }
+
+        // Two orders in the first half of 2026 (one paid), one from 2025.
+        private static void Naracki()
+        {
+            Podatoci();
+            Baza.Izvrsi("INSERT INTO dNaracki (narKluc, narStavka, narDelovenPartner, narDataNaracka, narDataDospeva, narRok, narCeniDDV, narArtikal, narEdm, narKol, " +
+                        "narCenaBez, narDdv, narCenaSo, narVkupno, narKapar, narPlatena, narVkupnoBez, narVkupnoDDV) VALUES " +
+                        "(7001, 1, 1, '2026-03-10', '2026-03-20', 10, true, 1, 'л', 2, 100, 18, 118, 236, 100.50, false, 200, 36), " +
+                        "(7001, 2, 1, '2026-03-10', '2026-03-20', 10, true, 2, 'л', 3, 50, 9, 59, 177, 100.50, false, 150, 27), " +
+                        "(7002, 1, 2, '2026-04-05', '2026-04-05', 0, false, 3, 'л', 1, 100, 18, 118, 118, 0, true, 100, 18), " +
+                        "(7003, 1, 1, '2025-12-01', '2025-12-01', 0, true, 1, 'л', 9, 100, 18, 118, 1062, 0, false, 900, 162)");
+        }
+
+        private static frmPregledNaracki Pregled(int partner)
+        {
+            Ui.Glavna().MGPregledNaracki.PerformClick();
+            frmPregledNaracki f = My.MyProject.Forms.frmPregledNaracki;
+            f.txtDataOd.Value = new DateTime(2026, 1, 1);
+            f.txtDataDo.Value = new DateTime(2026, 6, 30);
+            f.cmbDelPartner.SelectedValue = partner;
+            f.btnPrikazi.PerformClick();
+            return f;
+        }
+
+        [Fact]
+        public void PregledNaPeriodSoZbiroviIKapar()
+        {
+            Naracki();
+            Ui.Do(() =>
+            {
+                frmPregledNaracki f = Pregled(0);
+                Assert.Equal(new[] { "7001", "7002" }, Forma.Klucevi(f.gridBaza));
+                Assert.Equal(13, f.gridBaza.Columns.Count);
+                Assert.Equal("100.50", f.gridBaza.Rows[0].Cells[10].Value.ToString());
+                Assert.Equal("312.50", f.gridBaza.Rows[0].Cells[11].Value.ToString());
+                Assert.Equal("Неплатена", f.gridBaza.Rows[0].Cells[12].Value.ToString());
+                Assert.Equal("6.00", f.txtvkKol.Text);
+                Assert.Equal("450.00", f.txtVkBez.Text);
+                Assert.Equal("81.00", f.txtVkDDV.Text);
+                Assert.Equal("531.00", f.txtVkSo.Text);
+                Assert.Equal("100.50", f.txtVkKapar.Text);
+                Assert.Equal("312.50", f.txtVkOstanuva.Text);
+
+                Forma.Izberi(f.gridBaza, 7001);
+                Assert.Equal(2, f.gridBaza1.Rows.Count);
+
+                f.btnPecatiPregled.PerformClick();
+                var pregled = Forma.Pecateno();
+                Assert.Equal(2, pregled.Rows.Count);
+                Assert.Equal(new DateTime(2026, 1, 1), pregled.Rows[0].Cells["prtsData3"].Value);
+                Forma.Izberi(f.gridBaza, 7001);
+                f.btnPecati.PerformClick();
+                Assert.Equal(2, Forma.Pecateno().Rows.Count);
+
+                f = Pregled(2);
+                Assert.Equal(new[] { "7002" }, Forma.Klucevi(f.gridBaza));
+                f.Close();
+            });
+        }
+
+        [Fact]
+        public void PlatenaNeplatenaPromenaIBrisenjeOdPregled()
+        {
+            Naracki();
+            Ui.Do(() =>
+            {
+                frmPregledNaracki f = Pregled(0);
+                Forma.Izberi(f.gridBaza, 7001);
+                f.ПлатенаToolStripMenuItem.PerformClick();
+                Assert.Equal(2L, Baza.Vrednost("SELECT COUNT(*) FROM dNaracki WHERE narKluc = 7001 AND narPlatena"));
+                Assert.Equal(13, f.gridBaza.Columns.Count);
+                Assert.Equal("Платена", f.gridBaza.Rows[0].Cells[12].Value.ToString());
+                Assert.Equal("0.00", f.txtVkOstanuva.Text);
+                Forma.Izberi(f.gridBaza, 7001);
+                f.НеплатенаToolStripMenuItem.PerformClick();
+                Assert.Equal(0L, Baza.Vrednost("SELECT COUNT(*) FROM dNaracki WHERE narKluc = 7001 AND narPlatena"));
+
+                Forma.Izberi(f.gridBaza, 7001);
+                f.btnPromeni.PerformClick();
+                frmPromeniNaracki promena = My.MyProject.Forms.frmPromeniNaracki;
+                Assert.Equal(1, promena.cmbDelPartner.SelectedValue);
+                Assert.Equal("100.50", promena.txtKapar.Text);
+                promena.cmbDelPartner.SelectedValue = 2;
+                promena.txtDataOd.Value = new DateTime(2026, 3, 11);
+                promena.txtRok.Text = "20";
+                promena.txtDataDo.Value = new DateTime(2026, 3, 31);
+                promena.txtKapar.Text = "50.25";
+                promena.btnPromeni.PerformClick();
+                promena.btnIzlezi.PerformClick();
+                Assert.Equal(2L, Baza.Vrednost("SELECT COUNT(*) FROM dNaracki WHERE narKluc = 7001 AND narDelovenPartner = 2 AND narRok = 20 " +
+                                               "AND narKapar = 50.25 AND narDataNaracka = '2026-03-11' AND narDataDospeva = '2026-03-31'"));
+
+                f.btnPrikazi.PerformClick();
+                Forma.Izberi(f.gridBaza, 7002);
+                f.btnBrisi.PerformClick();
+                Assert.Equal(0L, Baza.Vrednost("SELECT COUNT(*) FROM dNaracki WHERE narKluc = 7002"));
+                Assert.Equal(new[] { "7001" }, Forma.Klucevi(f.gridBaza));
+                Assert.Equal(13, f.gridBaza.Columns.Count);
+                f.Close();
+            });
+        }
+
+        [Fact]
+        public void AnalizaArtikliPoPartnerIGrupa()
+        {
+            Naracki();
+            Ui.Do(() =>
+            {
+                Ui.Glavna().BGAnalizaArtikli.PerformClick();
+                frmAnalizaProdazba f = My.MyProject.Forms.frmAnalizaProdazba;
+                f.cmbMesec.SelectedItem = "03";
+                f.cmbGodina.SelectedItem = "2026";
+                f.cmbDelPartner.SelectedValue = 0;
+                f.cmbGrupa.SelectedValue = 0;
+                f.btnPrikazi.PerformClick();
+                Assert.Equal(new[] { "1", "2" }, Forma.Klucevi(f.gridBaza));
+                Assert.Equal("3.00", f.gridBaza.Rows[1].Cells[2].Value.ToString());
+                Assert.Equal(new[] { 2.0, 3.0 }, f.Chart1.Series[0].Points.Select(p => p.YValues[0]));
+
+                f.cmbGrupa.SelectedValue = 101;
+                f.btnPrikazi.PerformClick();
+                Assert.Equal(new[] { "1" }, Forma.Klucevi(f.gridBaza));
+
+                Assert.Equal(new[] { "2" }, Forma.Sifrarnik(f.cmbDelPartner, "Вин", 2));
+                f.cmbGrupa.SelectedValue = 0;
+                f.cmbMesec.SelectedItem = "04";
+                f.btnPrikazi.PerformClick();
+                Assert.Equal(new[] { "3" }, Forma.Klucevi(f.gridBaza));
+                f.btnPecati.PerformClick();
+                Assert.Equal(1, Forma.Pecateno().Rows.Count);
+                f.Close();
+            });
+        }
+
+        [Fact]
+        public void AnalizaPoPartneri()
+        {
+            Naracki();
+            Ui.Do(() =>
+            {
+                Ui.Glavna().MGAnalizaKomintenti.PerformClick();
+                frmAnalizaProdazbaPartner f = My.MyProject.Forms.frmAnalizaProdazbaPartner;
+                f.cmbMesec.SelectedItem = "03";
+                f.cmbGodina.SelectedItem = "2026";
+                f.btnPrikazi.PerformClick();
+                Assert.Equal(1, f.gridBaza.Rows.Count);
+                Assert.Equal("5.00", f.gridBaza.Rows[0].Cells[2].Value.ToString());
+                Assert.Equal(5.0, f.Chart1.Series[0].Points.Single().YValues[0]);
+                Assert.True(f.btnPecati.Enabled);
+                f.btnPecati.PerformClick();
+                Assert.Equal(1, Forma.Pecateno().Rows.Count);
+                f.Close();
             });
         }
     }

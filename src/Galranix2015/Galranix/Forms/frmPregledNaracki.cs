@@ -349,7 +349,10 @@ namespace Galranix
         {
             foreach (DataGridViewRow row in gridBaza.Rows)
             {
-                if (Operators.CompareString(gridBaza.Rows[e.RowIndex].Cells[12].Value.ToString(), "Неплатена", false) == 0)
+                if (gridBaza.Rows[e.RowIndex].Cells[12].Value == null)
+                {
+                }
+                else if (Operators.CompareString(gridBaza.Rows[e.RowIndex].Cells[12].Value.ToString(), "Неплатена", false) == 0)
                 {
                     gridBaza.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.MistyRose;
                 }
@@ -362,7 +365,8 @@ namespace Galranix
 
         private void gridBaza_SelectionChanged(object sender, EventArgs e)
         {
-            PopolniTabela1();
+            if (gridBaza.CurrentRow != null && gridBaza.CurrentRow.Cells[0].Value != null)
+                PopolniTabela1();
         }
 
         private void PopolniTabela1()
