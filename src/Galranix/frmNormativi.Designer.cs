@@ -1234,7 +1234,7 @@ namespace Galranix
         {
             BrisiPrint();
             ZaGotovProizvod = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txtArtikli.Text);
-            GotovProizvodOpis = cmbArtikli.SelectedText;
+            GotovProizvodOpis = cmbArtikli.Text;
             ZaVarijanta = txtVarijanta.Text;
             VarijantaOpis = txtVarijantaOpis.Text;
 
@@ -1334,6 +1334,7 @@ namespace Galranix
             {
                 btnNovo.Enabled = true;
                 NovNormativ = 0;
+                PromeniPodatok = 0;
                 btnVnesi.Text = "Внеси";
                 btnIzlez.Text = "Излези";
                 gbVnes.Enabled = false;

@@ -53,9 +53,9 @@ namespace Galranix
         private void PopolniSifrarnikArtikal()
         {
             modSifrarniciNaracki.SifrarnikArtikli();
-            cmbArtikli.DataSource = modSifrarniciNaracki.dsArtikli.Tables[0];
             cmbArtikli.DisplayMember = "artIme";
             cmbArtikli.ValueMember = "artKluc";
+            cmbArtikli.DataSource = modSifrarniciNaracki.dsArtikli.Tables[0];
         }
         private void cmbArtikli_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
@@ -74,9 +74,9 @@ namespace Galranix
         private void PopolniSifrarnikNormativ()
         {
             modSifrarniciNaracki.SifrarnikArtikli();
-            cmbNormativ.DataSource = modSifrarniciNaracki.dsArtikli.Tables[0];
             cmbNormativ.DisplayMember = "artIme";
             cmbNormativ.ValueMember = "artKluc";
+            cmbNormativ.DataSource = modSifrarniciNaracki.dsArtikli.Tables[0];
         }
 
 
@@ -407,7 +407,8 @@ namespace Galranix
 
         private void gridBaza_SelectionChanged(object sender, EventArgs e)
         {
-            PopolniGrid1();
+            if (gridBaza.CurrentRow != null && gridBaza.CurrentRow.Cells[4].Value != null)
+                PopolniGrid1();
         }
 
         #endregion
