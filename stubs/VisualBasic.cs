@@ -105,7 +105,7 @@ namespace Microsoft.VisualBasic.CompilerServices
     {
         private const NumberStyles Broj = NumberStyles.Any;
 
-        public static new string ToString(object Value)
+        public static string ToString(object Value)
         {
             return Convert.ToString(Value, CultureInfo.CurrentCulture);
         }
