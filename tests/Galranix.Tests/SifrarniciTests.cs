@@ -32,8 +32,9 @@ namespace Galranix.Tests
                 f.btnNov.PerformClick();
                 Assert.Equal("3", f.txtKluc.Text);
                 f.txtIme.Text = "Комисионер";
+                f.btnBoja.PerformClick();
                 f.btnPromeni.PerformClick();
-                Assert.Equal("Комисионер", Baza.Vrednost("SELECT vdpOpis FROM dVidDelovniPartneri WHERE vdpKluc = 3"));
+                Assert.Equal("Комисионер", Baza.Vrednost("SELECT vdpOpis FROM dVidDelovniPartneri WHERE vdpKluc = 3 AND vdpBoja = '-16777216'"));
 
                 Forma.Izberi(f.gridBaza, 3);
                 f.txtIme.Text = "Застапник";
@@ -135,7 +136,10 @@ namespace Galranix.Tests
                 Assert.Equal("100", f.txtGrpOd.Text);
                 Assert.Equal("199", f.txtGrpDo.Text);
                 f.txtIme.Text = "Пијалоци и вода";
+                f.btnBoja.PerformClick();
+                Assert.Equal(System.Drawing.Color.Black.ToArgb(), f.btnBoja.BackColor.ToArgb());
                 f.btnPromeni.PerformClick();
+                Assert.Equal("-16777216", Baza.Vrednost("SELECT grpBoja FROM dGrupiArtikli WHERE grpKluc = 100"));
                 Assert.Equal(199, Baza.Vrednost("SELECT grpDo FROM dGrupiArtikli WHERE grpKluc = 100 AND grpOpis = 'Пијалоци и вода'"));
 
                 f.cmbBaraj.SelectedIndex = 2;

@@ -11,7 +11,8 @@ using Xunit;
 namespace Galranix.Tests
 {
     // Drives the program's forms on one UI thread with a message loop, as the program runs them:
-    // a MsgBox that opens is answered as a user would (Odgovor) and its text is kept (Poraki).
+    // a MsgBox that opens is answered as a user would (Odgovor) and its text is kept (Poraki);
+    // a colour dialog is confirmed with its colour as it opens (black).
     static class Ui
     {
         private static Control marshal;
@@ -48,6 +49,10 @@ namespace Galranix.Tests
                     var tekst = forma.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     Poraki.Add(Convert.ToString(tekst?.GetValue(forma)));
                     forma.DialogResult = Odgovor;
+                }
+                else if (forma.GetType().Name == "DialogForm" && forma.Visible)
+                {
+                    forma.DialogResult = DialogResult.OK;
                 }
             }
         }
