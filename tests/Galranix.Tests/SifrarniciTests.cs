@@ -132,6 +132,7 @@ namespace Galranix.Tests
             {
                 frmGrupiArtikli f = Otvori(g => g.MGSifrarnikVidGrupiArtikli, () => My.MyProject.Forms.frmGrupiArtikli);
                 Assert.Equal(new[] { "100", "101" }, Forma.Klucevi(f.gridBaza));
+                Forma.Izberi(f.gridBaza, 101);
                 Forma.Izberi(f.gridBaza, 100);
                 Assert.Equal("100", f.txtGrpOd.Text);
                 Assert.Equal("199", f.txtGrpDo.Text);
