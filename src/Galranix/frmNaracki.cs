@@ -670,7 +670,7 @@ namespace Galranix
 					PopolniArtikal();
 					txtEdm.Text = Conversions.ToString(reader.GetValue(1));
 					txtKolicina.Text = Conversions.ToString(reader.GetValue(2));
-					KojaCena = Conversions.ToDouble(reader.GetValue(6)) / Conversions.ToDouble(reader.GetValue(2));
+					KojaCena = cbDDV.Checked ? Conversions.ToDouble(reader.GetValue(6)) / Conversions.ToDouble(reader.GetValue(2)) : Conversions.ToDouble(reader.GetValue(3));
 					txtIznosBezDDV.Text = Strings.Format(KojaCena, "#,#0.00");
 					Kolicina = Conversions.ToDouble(txtKolicina.Text);
 					stapkaDDV = 18;

@@ -128,6 +128,16 @@ namespace Galranix.Tests
                 // The next article has the same price: no line may be saved without its VAT.
                 Stavka(f, 3, "2");
                 Assert.Equal(0L, Baza.Vrednost("SELECT COUNT(*) FROM dNaracki WHERE narKluc = 9002 AND narDdv = 0"));
+
+                // A line changed keeps its price without VAT.
+                Forma.Izberi(f.gridBaza, 1);
+                f.ПромениToolStripMenuItem.PerformClick();
+                Assert.Equal("100.00", f.txtIznosBezDDV.Text);
+                Assert.Equal("18.00", f.txtDDV.Text);
+                f.txtKolicina.Text = "3";
+                Forma.Napusti(f.txtKolicina);
+                f.btnVnesi.PerformClick();
+                Assert.Equal(354m, Baza.Vrednost("SELECT narVkupno FROM dNaracki WHERE narKluc = 9002 AND narStavka = 1"));
                 f.btnIzlez.PerformClick();
                 f.btnIzlez.PerformClick();
             });
