@@ -349,10 +349,7 @@ namespace Galranix
         {
             foreach (DataGridViewRow row in gridBaza.Rows)
             {
-                if (gridBaza.Rows[e.RowIndex].Cells[12].Value == null)
-                {
-                }
-                else if (Operators.CompareString(gridBaza.Rows[e.RowIndex].Cells[12].Value.ToString(), "Неплатена", false) == 0)
+                if (Operators.CompareString(Convert.ToString(gridBaza.Rows[e.RowIndex].Cells[12].Value), "Неплатена", false) == 0)
                 {
                     gridBaza.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.MistyRose;
                 }
