@@ -2,9 +2,7 @@ using System;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-using System.IO;
 using System.Data.SqlClient;
 using Galranix;
 
@@ -189,7 +187,6 @@ namespace Galranix
 			}
 		}
 		
-		private bool Dopolnitelni;
 		private bool Pasiven;
 		
 		private void NovPodatok()
