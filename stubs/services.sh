@@ -27,8 +27,12 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/8765) 2>/dev/null; then
     nohup python3 -m http.server 8765 --bind 127.0.0.1 --directory stubs/update >/dev/null 2>&1 &
     for i in $(seq 1 30); do (exec 3<>/dev/tcp/127.0.0.1/8765) 2>/dev/null && break; sleep 0.3; done
 fi
-if [ ! -e /tmp/.X11-unix/X99 ]; then
+# A socket file left by an Xvfb that was killed is not a display: ask it.
+x_answers() { python3 -c "import socket; socket.socket(socket.AF_UNIX).connect('/tmp/.X11-unix/X99')" 2>/dev/null; }
+if ! x_answers; then
+    rm -f /tmp/.X11-unix/X99 /tmp/.X99-lock
     nohup Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &
-    for i in $(seq 1 30); do [ -e /tmp/.X11-unix/X99 ] && break; sleep 0.3; done
+    for i in $(seq 1 30); do x_answers && break; sleep 0.3; done
+    x_answers || { echo "Xvfb :99 did not start" >&2; exit 1; }
 fi
 echo "Stand-in services ready: PostgreSQL (Galranix_2014), the update server on port 8765, Xvfb on :99."

@@ -23,21 +23,39 @@ namespace Galranix.Tests
         private static void Pocni()
         {
             var ready = new ManualResetEvent(false);
+            Exception startGreska = null;
             var thread = new Thread(() =>
             {
-                Application.ThreadException += (s, e) => greski.Add(ExceptionDispatchInfo.Capture(e.Exception));
-                marshal = new Control();
-                marshal.CreateControl();
-                var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (s, e) => OdgovoriPoraka();
-                timer.Start();
-                ready.Set();
+                try
+                {
+                    Application.ThreadException += (s, e) => greski.Add(ExceptionDispatchInfo.Capture(e.Exception));
+                    marshal = new Control();
+                    marshal.CreateControl();
+                    var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                    timer.Tick += (s, e) => OdgovoriPoraka();
+                    timer.Start();
+                }
+                catch (Exception ex)
+                {
+                    // No display: every test fails with this instead of waiting for a UI thread that never runs.
+                    startGreska = ex;
+                    marshal = null;
+                    return;
+                }
+                finally
+                {
+                    ready.Set();
+                }
                 Application.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
             ready.WaitOne();
+            if (startGreska != null)
+            {
+                throw new InvalidOperationException("The UI thread did not start (is DISPLAY an X display?)", startGreska);
+            }
         }
 
         private static void OdgovoriPoraka()
