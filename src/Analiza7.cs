@@ -805,7 +805,7 @@ namespace Galranix
 					ZaDelPartnerlIme = Conversions.ToString(dr.GetValue(2));
 					SoberiKolicina();
 					
-					gridBaza.Rows.Add(new DataColumn(Conversions.ToString(ZaDelPartner)), new DataColumn(ZaDelPartnerlIme), new DataColumn(Strings.Format(ZaArtikalKolicina, "#,#0.00")));
+					gridBaza.Rows.Add(Conversions.ToString(ZaDelPartner), ZaDelPartnerlIme, Strings.Format(ZaArtikalKolicina, "#,#0.00"));
 					
 					Chart1.Series[" "].Points.AddXY(ZaDelPartnerlIme, new object[] {ZaArtikalKolicina});
 					

@@ -191,9 +191,9 @@ namespace Galranix.Tests
                 frmPregledNaracki f = Pregled(0);
                 Assert.Equal(new[] { "7001", "7002" }, Forma.Klucevi(f.gridBaza));
                 Assert.Equal(13, f.gridBaza.Columns.Count);
-                Assert.Equal("100.50", f.gridBaza.Rows[0].Cells[10].Value.ToString());
-                Assert.Equal("312.50", f.gridBaza.Rows[0].Cells[11].Value.ToString());
-                Assert.Equal("Неплатена", f.gridBaza.Rows[0].Cells[12].Value.ToString());
+                Assert.Equal("100.50", f.gridBaza.Rows[0].Cells[10].FormattedValue);
+                Assert.Equal("312.50", f.gridBaza.Rows[0].Cells[11].FormattedValue);
+                Assert.Equal("Неплатена", f.gridBaza.Rows[0].Cells[12].FormattedValue);
                 Assert.Equal("6.00", f.txtvkKol.Text);
                 Assert.Equal("450.00", f.txtVkBez.Text);
                 Assert.Equal("81.00", f.txtVkDDV.Text);
@@ -214,6 +214,7 @@ namespace Galranix.Tests
 
                 f = Pregled(2);
                 Assert.Equal(new[] { "7002" }, Forma.Klucevi(f.gridBaza));
+                Assert.Equal(1, f.gridBaza1.Rows.Count);
                 f.Close();
             });
         }
@@ -229,7 +230,7 @@ namespace Galranix.Tests
                 f.ПлатенаToolStripMenuItem.PerformClick();
                 Assert.Equal(2L, Baza.Vrednost("SELECT COUNT(*) FROM dNaracki WHERE narKluc = 7001 AND narPlatena"));
                 Assert.Equal(13, f.gridBaza.Columns.Count);
-                Assert.Equal("Платена", f.gridBaza.Rows[0].Cells[12].Value.ToString());
+                Assert.Equal("Платена", f.gridBaza.Rows[0].Cells[12].FormattedValue);
                 Assert.Equal("0.00", f.txtVkOstanuva.Text);
                 Forma.Izberi(f.gridBaza, 7001);
                 f.НеплатенаToolStripMenuItem.PerformClick();
@@ -274,7 +275,7 @@ namespace Galranix.Tests
                 f.cmbGrupa.SelectedValue = 0;
                 f.btnPrikazi.PerformClick();
                 Assert.Equal(new[] { "1", "2" }, Forma.Klucevi(f.gridBaza));
-                Assert.Equal("3.00", f.gridBaza.Rows[1].Cells[2].Value.ToString());
+                Assert.Equal("3.00", f.gridBaza.Rows[1].Cells[2].FormattedValue);
                 Assert.Equal(new[] { 2.0, 3.0 }, f.Chart1.Series[0].Points.Select(p => p.YValues[0]));
 
                 f.cmbGrupa.SelectedValue = 101;
@@ -304,7 +305,7 @@ namespace Galranix.Tests
                 f.cmbGodina.SelectedItem = "2026";
                 f.btnPrikazi.PerformClick();
                 Assert.Equal(1, f.gridBaza.Rows.Count);
-                Assert.Equal("5.00", f.gridBaza.Rows[0].Cells[2].Value.ToString());
+                Assert.Equal("5.00", f.gridBaza.Rows[0].Cells[2].FormattedValue);
                 Assert.Equal(5.0, f.Chart1.Series[0].Points.Single().YValues[0]);
                 Assert.True(f.btnPecati.Enabled);
                 f.btnPecati.PerformClick();

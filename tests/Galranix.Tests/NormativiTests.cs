@@ -90,16 +90,16 @@ namespace Galranix.Tests
 
                 f.cmbNormativ.SelectedValue = 2;
                 f.btnPrikazi.PerformClick();
-                Assert.Equal(new[] { "1", "4" }, new[] { f.gridBaza.Rows[0].Cells[1].Value.ToString(), f.gridBaza.Rows[1].Cells[1].Value.ToString() });
-                Assert.Equal("Без шеќер", f.gridBaza.Rows[1].Cells[4].Value.ToString());
+                Assert.Equal(new[] { "1", "4" }, new[] { f.gridBaza.Rows[0].Cells[1].FormattedValue, f.gridBaza.Rows[1].Cells[1].FormattedValue });
+                Assert.Equal("Без шеќер", f.gridBaza.Rows[1].Cells[4].FormattedValue);
+                Forma.Izberi(f.gridBaza, 2);
 
                 f.cmbArtikli.SelectedValue = 1;
                 f.cmbNormativ.SelectedValue = 0;
                 f.btnPrikazi.PerformClick();
                 Assert.Equal(1, f.gridBaza.Rows.Count);
-                Forma.Izberi(f.gridBaza, 1);
                 Assert.Equal(2, f.gridBaza2.Rows.Count);
-                Assert.Equal("Шеќер", f.gridBaza2.Rows[1].Cells[2].Value.ToString());
+                Assert.Equal("Шеќер", f.gridBaza2.Rows[1].Cells[2].FormattedValue);
 
                 f.btnPecatiPregled.PerformClick();
                 Assert.Equal(1, Forma.Pecateno().Rows.Count);

@@ -143,7 +143,7 @@ namespace Galranix.Tests
     {
         public static List<string> Klucevi(DataGridView grid)
         {
-            return grid.Rows.Cast<DataGridViewRow>().Select(red => Convert.ToString(red.Cells[0].Value)).ToList();
+            return grid.Rows.Cast<DataGridViewRow>().Select(red => Convert.ToString(red.Cells[0].FormattedValue)).ToList();
         }
 
         public static void Izberi(DataGridView grid, object kluc)

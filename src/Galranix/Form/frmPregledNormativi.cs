@@ -269,7 +269,7 @@ namespace Galranix
                     int VarijantBr = Conversions.ToInteger(dr.GetValue(3));
                     string VarijantOpis = Conversions.ToString(dr.GetValue(4));
 
-                    gridBaza.Rows.Add(new DataColumn(Conversions.ToString(Brojac)), new DataColumn(Conversions.ToString(GotovKluc)), new DataColumn(ArtIme), new DataColumn(Conversions.ToString(VarijantBr)), new DataColumn(VarijantOpis));
+                    gridBaza.Rows.Add(Conversions.ToString(Brojac), Conversions.ToString(GotovKluc), ArtIme, Conversions.ToString(VarijantBr), VarijantOpis);
 
                     // Print
                     var myConnection = new SqlConnection();
@@ -291,6 +291,8 @@ namespace Galranix
                     Brojac += 1;
                 }
             }
+            // Mono adds a row before its values, so the first row's selection finds no product: show its lines now.
+            gridBaza_SelectionChanged(gridBaza, EventArgs.Empty);
             cnn.Close();
 
             gridBaza.RowHeadersWidth = 25;
@@ -360,7 +362,7 @@ namespace Galranix
                     ArtIme = Conversions.ToString(dr.GetValue(3));
                     Kolicina = Conversions.ToDouble(dr.GetValue(4));
 
-                    gridBaza2.Rows.Add(new DataColumn(Conversions.ToString(Stavka)), new DataColumn(Conversions.ToString(kljuc)), new DataColumn(ArtIme), new DataColumn(Conversions.ToString(Kolicina)));
+                    gridBaza2.Rows.Add(Conversions.ToString(Stavka), Conversions.ToString(kljuc), ArtIme, Conversions.ToString(Kolicina));
 
                     // Print
                     var myConnection = new SqlConnection();

@@ -193,7 +193,7 @@ namespace Galranix
                         Ostanuva = VkSODDV - Kapar;
                     }
 
-                    gridBaza.Rows.Add(new DataColumn(NarackaBroj), new DataColumn(Conversions.ToString(DelPartner)), new DataColumn(KojDelPartner), new DataColumn(Conversions.ToString(DataNaracka)), new DataColumn(Conversions.ToString(RokNaracka)), new DataColumn(Conversions.ToString(DataDospeva)), new DataColumn(Strings.Format(VkKol, "#,#0.00")), new DataColumn(Strings.Format(VkBezDDV, "#,#0.00")), new DataColumn(Strings.Format(VkDDV, "#,#0.00")), new DataColumn(Strings.Format(VkSODDV, "#,#0.00")), new DataColumn(Strings.Format(Kapar, "#,#0.00")), new DataColumn(Strings.Format(Ostanuva, "#,#0.00")), new DataColumn(PlatenSto));
+                    gridBaza.Rows.Add(NarackaBroj, Conversions.ToString(DelPartner), KojDelPartner, Conversions.ToString(DataNaracka), Conversions.ToString(RokNaracka), Conversions.ToString(DataDospeva), Strings.Format(VkKol, "#,#0.00"), Strings.Format(VkBezDDV, "#,#0.00"), Strings.Format(VkDDV, "#,#0.00"), Strings.Format(VkSODDV, "#,#0.00"), Strings.Format(Kapar, "#,#0.00"), Strings.Format(Ostanuva, "#,#0.00"), PlatenSto);
                     siteKOl = siteKOl + VkKol;
                     SiteDDV = SiteDDV + VkDDV;
                     SiteKapar = SiteKapar + Kapar;
@@ -217,6 +217,8 @@ namespace Galranix
                 }
             }
 
+            // Mono adds a row before its values, so the first row's selection finds no order: show its lines now.
+            gridBaza_SelectionChanged(gridBaza, EventArgs.Empty);
             SqlKonekcija.Close();
             var withBlock = gridBaza;
             withBlock.RowHeadersWidth = 25;

@@ -702,7 +702,7 @@ namespace Galranix {
                     ZaArtikal = Conversions.ToInteger(DaReader.GetValue(0));
                     ZaArtikalIme = Conversions.ToString(DaReader.GetValue(2));
                     SoberiKolicina();
-                    gridBaza.Rows.Add(new DataColumn(Conversions.ToString(ZaArtikal)), new DataColumn(ZaArtikalIme), new DataColumn(Strings.Format(ZaArtikalKolicina, "#,#0.00")));
+                    gridBaza.Rows.Add(Conversions.ToString(ZaArtikal), ZaArtikalIme, Strings.Format(ZaArtikalKolicina, "#,#0.00"));
                     Chart1.Series[" "].Points.AddXY(ZaArtikalIme, new object[] { ZaArtikalKolicina });
 
                     SqlCommand Da1Command;
