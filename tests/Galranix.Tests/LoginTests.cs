@@ -87,6 +87,7 @@ namespace Galranix.Tests
                 godina.btnPotvrdi.PerformClick();
                 Assert.True(My.MyProject.Forms.frmGlavna.MGSifrarnici.Enabled);
 
+                My.MySettingsProperty.Settings.Reload();
                 Assert.True(My.MySettingsProperty.Settings.PamtiID);
                 Assert.Equal("admin", My.MySettingsProperty.Settings.ZapamtenoID);
                 frmVlez sledna = OtvoriVlez("nova");
