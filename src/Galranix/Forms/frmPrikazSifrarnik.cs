@@ -28,7 +28,7 @@ namespace Galranix
             Izberi();
         }
 
-        // Одбраниот ред оди во комбото што го отвори шифрарникот; местата имаат текстуален клуч.
+        // Одбраниот ред оди во комбото што го отвори шифрарникот (и корисникот се враќа во него); местата имаат текстуален клуч.
         private void Izberi()
         {
             if (gridBaza.CurrentRow == null)
@@ -43,6 +43,7 @@ namespace Galranix
             {
                 modProgram.ComboBoxPrenos.SelectedValue = modProgram.VratiGo(modProgram.Vrateno);
             }
+            modProgram.ComboBoxPrenos.Focus();
             Close();
         }
     }
