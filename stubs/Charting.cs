@@ -48,9 +48,19 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPointCollection : List<DataPoint>
     {
+        // The chart that shows these points: it is drawn again when they change.
+        internal Control Chart;
+
         public void AddXY(object xValue, params object[] yValue)
         {
             Add(new DataPoint { AxisLabel = Convert.ToString(xValue), YValues = yValue.Select(y => Convert.ToDouble(y)).ToArray() });
+            Chart?.Invalidate();
+        }
+
+        public new void Clear()
+        {
+            base.Clear();
+            Chart?.Invalidate();
         }
     }
 
@@ -71,14 +81,27 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class SeriesCollection : List<Series>
     {
+        internal Control Chart;
+
         public Series this[string name] => this.First(s => s.Name == name);
+
+        public new void Add(Series series)
+        {
+            series.Points.Chart = Chart;
+            base.Add(series);
+        }
     }
 
     public class Chart : Control, ISupportInitialize
     {
         public List<ChartArea> ChartAreas { get; } = new List<ChartArea>();
         public List<Legend> Legends { get; } = new List<Legend>();
-        public SeriesCollection Series { get; } = new SeriesCollection();
+        public SeriesCollection Series { get; }
+
+        public Chart()
+        {
+            Series = new SeriesCollection { Chart = this };
+        }
 
         public void BeginInit()
         {
