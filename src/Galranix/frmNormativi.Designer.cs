@@ -1279,7 +1279,7 @@ namespace Galranix
                     sNaziv = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(sqlRead.GetValue(3));
                     double Vrednost = Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(sqlRead.GetValue(4));
                     string sSqlVnesi;
-                    gridBaza.Rows.Add(new System.Data.DataColumn(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Stavka), typeof(string)), new System.Data.DataColumn(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(User), typeof(string)), new System.Data.DataColumn(sNaziv, typeof(string)), new System.Data.DataColumn(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Vrednost), typeof(string)));
+                    gridBaza.Rows.Add(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Stavka), Microsoft.VisualBasic.CompilerServices.Conversions.ToString(User), sNaziv, Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Vrednost));
 
                     System.Data.SqlClient.SqlConnection cnn1 = new System.Data.SqlClient.SqlConnection();
                     System.Data.SqlClient.SqlCommand cmd1 = new System.Data.SqlClient.SqlCommand();

@@ -40,7 +40,8 @@ namespace Galranix.Tests
                 Stavka(f, 2, "0.5");
                 Stavka(f, 3, "1.25");
                 Assert.Equal("1.75", f.txtVkupno.Text);
-                Assert.Equal(2, f.gridBaza.Rows.Count);
+                Assert.Equal(new[] { "1", "2" }, Forma.Klucevi(f.gridBaza));
+                Assert.Equal("Шеќер", f.gridBaza.Rows[1].Cells[2].FormattedValue);
 
                 Forma.Izberi(f.gridBaza, 2);
                 f.ПромениToolStripMenuItem.PerformClick();
