@@ -310,7 +310,7 @@ namespace Galranix {
             // 
             // cbPodgrupa
             // 
-            this.cbPodgrupa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cbPodgrupa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.cbPodgrupa.AutoSize = true;
             this.cbPodgrupa.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbPodgrupa.Location = new System.Drawing.Point(128, 103);

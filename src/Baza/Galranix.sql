@@ -166,6 +166,10 @@ $$ LANGUAGE sql STABLE;
 -- Почетни податоци: корисникот admin со лозинка 1234 и редовите со клуч 0 за изборите „сите“.
 INSERT INTO dKorisnici (korKluc, korUser, korLozinka, korIme, korPrezime, korEmail, korLog, korTipKorisnik)
     VALUES (1, 'admin', '1234', 'Администратор', 'Галраникс', '', '', 1) ON CONFLICT DO NOTHING;
+INSERT INTO dVidDelovniPartneri (vdpKluc, vdpOpis, vdpBoja, vdpPasiven)
+    VALUES (0, 'Сите видови', '-1', false) ON CONFLICT DO NOTHING;
+INSERT INTO dDDVTarifi (ddvKluc, ddvTarifa, ddvOpis, ddvPasiven)
+    VALUES (0, 0, 'Сите тарифи', false) ON CONFLICT DO NOTHING;
 INSERT INTO dDelovniPartneri (dpKluc, dpIme, dpVid, dpMesto, dpBanka, dpPasiven)
     VALUES (0, 'Сите деловни партнери', 0, '', 0, false) ON CONFLICT DO NOTHING;
 INSERT INTO dArtikli (artKluc, artIme, artGrupa, artTarifa, artPasiven)

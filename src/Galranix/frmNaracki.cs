@@ -307,6 +307,11 @@ namespace Galranix
 				txtvbez.Text = Strings.Format(0, "#,#0.00");
 				txtvddv.Text = Strings.Format(0, "#,#0.00");
 				txtVkupno.Text = Strings.Format(0, "#,#0.00");
+				txtVkKol.Text = Strings.Format(0, "#,#0.00");
+				txtVkBez.Text = Strings.Format(0, "#,#0.00");
+				txtVkDdv.Text = Strings.Format(0, "#,#0.00");
+				txtVkSoDDV.Text = Strings.Format(0, "#,#0.00");
+				txtKapar.Text = Strings.Format(0, "#,#0.00");
 				txtKapar.Enabled = false;
 				cbDDV.Checked = true;
 			}
@@ -573,6 +578,8 @@ namespace Galranix
 			PopolniGrid();
 			MaksBrojce();
 			cmbArtikli.SelectedValue = 1;
+			PopolniArtikal();
+			ProdaznaCenaMemorija = 0;
 			txtKolicina.Text = Conversions.ToString(0);
 			txtDDV.Text = Strings.Format(0, "#,#0.00");
 			txtIznosSoDDV.Text = Strings.Format(0, "#,#0.00");
@@ -611,6 +618,8 @@ namespace Galranix
 			PopolniGrid();
 			MaksBrojce();
 			cmbArtikli.SelectedValue = 1;
+			PopolniArtikal();
+			ProdaznaCenaMemorija = 0;
 			txtKolicina.Text = Conversions.ToString(0);
 			txtDDV.Text = Strings.Format(0, "#,#0.00");
 			txtIznosSoDDV.Text = Strings.Format(0, "#,#0.00");

@@ -1485,7 +1485,7 @@ namespace Galranix
         private void ZapisiStavka()
         {
 
-            if (Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(cmbArtikli.SelectedValue) == 0 | txtKolicina.Text == "")
+            if (Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(cmbNormativ.SelectedValue) == 0 | txtKolicina.Text == "")
                 return;
 
             System.Data.SqlClient.SqlCommand cmd;

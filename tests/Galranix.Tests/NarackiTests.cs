@@ -10,7 +10,7 @@ namespace Galranix.Tests
         private static void Podatoci()
         {
             Baza.Izvrsi("DELETE FROM dNaracki; DELETE FROM dDelovniPartneri WHERE dpKluc > 0; DELETE FROM dMesta; DELETE FROM dArtikli WHERE artKluc > 0; " +
-                        "DELETE FROM dGrupiArtikli WHERE grpKluc > 0; DELETE FROM dDDVTarifi; " +
+                        "DELETE FROM dGrupiArtikli WHERE grpKluc > 0; DELETE FROM dDDVTarifi WHERE ddvKluc > 0; " +
                         "INSERT INTO dMesta VALUES ('Скопје', '1000', 'Македонија', false), ('Битола', '7000', 'Македонија', false); " +
                         "INSERT INTO dDelovniPartneri (dpKluc, dpIme, dpVid, dpMesto, dpBanka, dpPovlastenaCena, dpPasiven) VALUES " +
                         "(1, 'Маркет Центар', 1, 'Скопје', 0, false, false), (2, 'Вино Промет', 1, 'Битола', 0, true, false); " +
@@ -61,6 +61,8 @@ namespace Galranix.Tests
                 Assert.Equal("118.00", f.txtIznosSoDDV.Text);
                 Assert.Equal("100.00", f.txtIznosBezDDV.Text);
                 f.btnVnesi.PerformClick();
+                // The line is reset to article 1 with its own price, also when that article was just entered.
+                Assert.Equal("118.00", f.txtIznosBezDDV.Text);
                 Stavka(f, 2, "3");
                 Assert.Equal("5.00", f.txtVkKol.Text);
                 Assert.Equal("350.00", f.txtVkBez.Text);
@@ -102,6 +104,10 @@ namespace Galranix.Tests
                 f.btnPecati.PerformClick();
                 Assert.Equal(2, Forma.Pecateno().Rows.Count);
                 f.btnIzlez.PerformClick();
+                // Откажи leaves nothing of this order's footer for the next one.
+                Assert.Equal("0.00", f.txtKapar.Text);
+                Assert.Equal("0.00", f.txtOstanuva.Text);
+                Assert.Equal("0.00", f.txtVkSoDDV.Text);
                 f.btnIzlez.PerformClick();
                 Assert.True(f.IsDisposed);
             });
@@ -125,8 +131,10 @@ namespace Galranix.Tests
                 f.btnVnesi.PerformClick();
                 Assert.Equal(100m, Baza.Vrednost("SELECT narCenaBez FROM dNaracki WHERE narKluc = 9002 AND narStavka = 1"));
 
-                // The next article has the same price: no line may be saved without its VAT.
+                // The same article again, then the next one with the same price: no line may be saved without its VAT.
+                Stavka(f, 1, "1");
                 Stavka(f, 3, "2");
+                Assert.Equal(3L, Baza.Vrednost("SELECT COUNT(*) FROM dNaracki WHERE narKluc = 9002"));
                 Assert.Equal(0L, Baza.Vrednost("SELECT COUNT(*) FROM dNaracki WHERE narKluc = 9002 AND narDdv = 0"));
 
                 // A line changed keeps its price without VAT.

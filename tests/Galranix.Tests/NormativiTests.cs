@@ -39,6 +39,7 @@ namespace Galranix.Tests
                 Assert.Equal("1", f.txtKluc.Text);
                 Stavka(f, 2, "0.5");
                 Stavka(f, 3, "1.25");
+                Stavka(f, 0, "1");
                 Assert.Equal("1.75", f.txtVkupno.Text);
                 Assert.Equal(new[] { "1", "2" }, Forma.Klucevi(f.gridBaza));
                 Assert.Equal("Шеќер", f.gridBaza.Rows[1].Cells[2].FormattedValue);

@@ -15,7 +15,7 @@ namespace Galranix.Tests
         [Fact]
         public void VidoviDelovniPartneri()
         {
-            Baza.Izvrsi("DELETE FROM dDelovniPartneri WHERE dpKluc > 0; DELETE FROM dVidDelovniPartneri; " +
+            Baza.Izvrsi("DELETE FROM dDelovniPartneri WHERE dpKluc > 0; DELETE FROM dVidDelovniPartneri WHERE vdpKluc > 0; " +
                         "INSERT INTO dVidDelovniPartneri VALUES (1, 'Купувач', '-1', false), (2, 'Добавувач', '-1', true)");
             Ui.Do(() =>
             {
@@ -56,7 +56,7 @@ namespace Galranix.Tests
         [Fact]
         public void DDVTarifi()
         {
-            Baza.Izvrsi("DELETE FROM dDDVTarifi; INSERT INTO dDDVTarifi VALUES (1, 18, 'Општа стапка', false), (2, 5, 'Повластена', false), (3, 10, 'Стара', true)");
+            Baza.Izvrsi("DELETE FROM dDDVTarifi WHERE ddvKluc > 0; INSERT INTO dDDVTarifi VALUES (1, 18, 'Општа стапка', false), (2, 5, 'Повластена', false), (3, 10, 'Стара', true)");
             Ui.Do(() =>
             {
                 frmTarifi f = Otvori(g => g.MGSifrarnikDDV, () => My.MyProject.Forms.frmTarifi);
@@ -87,6 +87,24 @@ namespace Galranix.Tests
                 f.btnBrisi.PerformClick();
                 Assert.Null(Baza.Vrednost("SELECT ddvOpis FROM dDDVTarifi WHERE ddvKluc = 4"));
                 f.Close();
+            });
+        }
+
+        // A fresh code list holds only its key-0 row: the first new code is 1.
+        [Fact]
+        public void PrvaSifraVoPrazenSifrarnik()
+        {
+            Baza.Izvrsi("DELETE FROM dDelovniPartneri WHERE dpKluc > 0; DELETE FROM dVidDelovniPartneri WHERE vdpKluc > 0; DELETE FROM dDDVTarifi WHERE ddvKluc > 0");
+            Ui.Do(() =>
+            {
+                frmVidoviDelPartneri vidovi = Otvori(g => g.MGSifrarnikVidDelovniParneri, () => My.MyProject.Forms.frmVidoviDelPartneri);
+                vidovi.btnNov.PerformClick();
+                Assert.Equal("1", vidovi.txtKluc.Text);
+                vidovi.Close();
+                frmTarifi tarifi = Otvori(g => g.MGSifrarnikDDV, () => My.MyProject.Forms.frmTarifi);
+                tarifi.btnNov.PerformClick();
+                Assert.Equal("1", tarifi.txtKluc.Text);
+                tarifi.Close();
             });
         }
 
@@ -160,6 +178,7 @@ namespace Galranix.Tests
                 f.btnPromeni.PerformClick();
                 Assert.Equal("Води", Baza.Vrednost("SELECT grpOpis FROM dGrupiArtikli WHERE grpKluc = 102"));
 
+                Assert.False(f.cbPodgrupa.Bounds.IntersectsWith(f.txtGrpDo.Bounds));
                 f.btnPecati.PerformClick();
                 Assert.Equal(4, Forma.Pecateno().Rows.Count);
                 Forma.Izberi(f.gridBaza, 102);
@@ -172,7 +191,7 @@ namespace Galranix.Tests
         [Fact]
         public void ArtikliSoGrupaITarifaOdSifrarnik()
         {
-            Baza.Izvrsi("DELETE FROM dArtikli WHERE artKluc > 0; DELETE FROM dGrupiArtikli WHERE grpKluc > 0; DELETE FROM dDDVTarifi; " +
+            Baza.Izvrsi("DELETE FROM dArtikli WHERE artKluc > 0; DELETE FROM dGrupiArtikli WHERE grpKluc > 0; DELETE FROM dDDVTarifi WHERE ddvKluc > 0; " +
                         "INSERT INTO dGrupiArtikli VALUES (100, 'Пијалоци', 100, 199, '-1', true, false), (101, 'Сокови', 101, 101, '-1', false, false); " +
                         "INSERT INTO dDDVTarifi VALUES (1, 18, 'Општа', false), (2, 5, 'Повластена', false); " +
                         "INSERT INTO dArtikli (artKluc, artIme, artGrupa, artTarifa, artEdm, artProdCena, artPasiven) VALUES (1, 'Сок од јаболко', 101, 1, 'л', 60, false), (2, 'Вода', 100, 2, 'л', 20, true)");
@@ -213,7 +232,7 @@ namespace Galranix.Tests
         [Fact]
         public void DelovniPartneriSoVidMestoIBankaOdSifrarnik()
         {
-            Baza.Izvrsi("DELETE FROM dDelovniPartneri WHERE dpKluc > 0; DELETE FROM dVidDelovniPartneri; DELETE FROM dMesta; DELETE FROM dBanki; " +
+            Baza.Izvrsi("DELETE FROM dDelovniPartneri WHERE dpKluc > 0; DELETE FROM dVidDelovniPartneri WHERE vdpKluc > 0; DELETE FROM dMesta; DELETE FROM dBanki; " +
                         "INSERT INTO dVidDelovniPartneri VALUES (1, 'Купувач', '-1', false), (2, 'Добавувач', '-1', false); " +
                         "INSERT INTO dMesta VALUES ('Скопје', '1000', 'Македонија', false), ('Битола', '7000', 'Македонија', false); " +
                         "INSERT INTO dBanki VALUES (1, 'Комерцијална', false), (2, 'Стопанска', false); " +
