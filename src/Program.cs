@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 
 namespace Galranix
 {
@@ -11,6 +12,8 @@ namespace Galranix
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Грешка во настан на екран: пораката се прикажува и програмата продолжува, како кај .NET.
+            Application.ThreadException += (sender, e) => Interaction.MsgBox(e.Exception.Message, MsgBoxStyle.Critical);
             Application.Run(My.MyProject.Forms.frmGlavna);
         }
     }
