@@ -1251,7 +1251,7 @@ namespace Galranix {
 				loginForm.Focus();
 				loginForm = null;
 			} else {
-				Process.Start("C:\\Pelvovex\\Galranix\\Update.exe");
+				Process.Start(My.MySettingsProperty.Settings.UpdatePateka);
 				ProjectData.EndApp();
 			}
 		}

@@ -19,6 +19,9 @@ namespace Galranix.My
         [ApplicationScopedSetting, DefaultSettingValue("http://localhost:8765/Galranix/UpdateNov.txt")]
         public string UpdateAdresa => (string)this["UpdateAdresa"];
 
+        [ApplicationScopedSetting, DefaultSettingValue("../../../stubs/update/Update.py")]
+        public string UpdatePateka => (string)this["UpdatePateka"];
+
         [UserScopedSetting, DefaultSettingValue("False")]
         public bool PamtiID
         {
