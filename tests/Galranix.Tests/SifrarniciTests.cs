@@ -94,7 +94,7 @@ namespace Galranix.Tests
         [Fact]
         public void PrvaSifraVoPrazenSifrarnik()
         {
-            Baza.Izvrsi("DELETE FROM dDelovniPartneri WHERE dpKluc > 0; DELETE FROM dVidDelovniPartneri WHERE vdpKluc > 0; DELETE FROM dDDVTarifi WHERE ddvKluc > 0");
+            Baza.Izvrsi("DELETE FROM dVidDelovniPartneri WHERE vdpKluc > 0; DELETE FROM dDDVTarifi WHERE ddvKluc > 0");
             Ui.Do(() =>
             {
                 frmVidoviDelPartneri vidovi = Otvori(g => g.MGSifrarnikVidDelovniParneri, () => My.MyProject.Forms.frmVidoviDelPartneri);
