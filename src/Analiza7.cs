@@ -913,7 +913,7 @@ namespace Galranix
 			CrystalDecisions.CrystalReports.Engine.ReportDocument doc = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
 			
 			doc.Load(reportPath);
-			doc.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, "sa", "DB_PASSWORD");
+			doc.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, modKonekcija.UserBaza, modKonekcija.PassBaza);
 			doc.VerifyDatabase();
 			doc.SetDataSource(ds);
 			

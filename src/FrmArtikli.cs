@@ -1308,7 +1308,8 @@ namespace Galranix
 		{
 			if (NovVnes == 1)
 			{
-				NovPodatok();
+				if (!NovPodatok())
+					return;
 				btnNov.Enabled = true;
 				gridBaza.Enabled = true;
 
@@ -1358,7 +1359,7 @@ namespace Galranix
 			}
 		}
 
-		private void NovPodatok()
+		private bool NovPodatok()
 		{
 			MakProizvod = cbMakedonski.Checked;
 			Pasiven = cbPasiven.Checked;
@@ -1403,10 +1404,13 @@ namespace Galranix
 				myCommand.ExecuteNonQuery();
 				MyConnection.Close();
 				PopolniTabela();
+				return true;
 			}
 			catch (Exception ex)
 			{
 				Interaction.MsgBox("Шифрата веќе постои во базата! Пробајте повторно.", MsgBoxStyle.OkOnly, "Грешка при извршување!");
+				MyConnection.Close();
+				return false;
 			}
 		}
 
@@ -1474,6 +1478,7 @@ namespace Galranix
 				catch (Exception ex)
 				{
 					Interaction.MsgBox("Шифрата не трпи промени! Ако имате грешка во шифрата, избришете го податокот и внесете го како нов.", MsgBoxStyle.Critical, "Zenvinor - Грешка при извршување!");
+					MyConnection.Close();
 				}
 			}
 			catch (Exception ex)
@@ -1523,6 +1528,7 @@ namespace Galranix
 				catch (Exception ex)
 				{
 					Interaction.MsgBox("Податокот моментално е врзан со други табели и податоци! ", MsgBoxStyle.OkOnly, "Грешка при извршување!");
+					MyConnection.Close();
 				}
 			}
 		}

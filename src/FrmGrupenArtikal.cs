@@ -194,6 +194,9 @@ namespace Galranix {
             txtIme.Text = "";
             Boja = "-1";
             btnBoja.BackColor = Color.FromArgb(Conversions.ToInteger(Boja));
+            cbPodgrupa.Checked = false;
+            txtGrpOd.Text = "";
+            txtGrpDo.Text = "";
             cbPasiven.Checked = false;
         }
         
@@ -245,7 +248,8 @@ namespace Galranix {
         /// <param name="e">The e.</param>
         private void btnPromeni_Click(object sender, System.EventArgs e) {
             if ((NovVnes == 1)) {
-                this.NovPodatok();
+                if (!this.NovPodatok())
+                    return;
                 btnNov.Enabled = true;
                 gridBaza.Enabled = true;
                 NovVnes = 0;
@@ -315,7 +319,7 @@ namespace Galranix {
         /// <summary>
         /// Inserts a new record into the <c>dGrupiArtikli</c> table.
         /// </summary>
-        private void NovPodatok() {
+        private bool NovPodatok() {
             Podgrupa = cbPodgrupa.Checked;
             Pasiven = cbPasiven.Checked;
             SqlCommand command;
@@ -344,12 +348,15 @@ namespace Galranix {
                 connection.Close();
 
                 this.PopolniTabela();
+                return true;
             }
             catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
                 Exception inner = ex;
                 Interaction.MsgBox("Шифрата веќе постои во базата! Пробајте повторно.", MsgBoxStyle.OkOnly, "Грешка при извршување!");
                 ProjectData.ClearProjectError();
+                connection.Close();
+                return false;
             }
         }
         
@@ -401,6 +408,7 @@ namespace Galranix {
                     ProjectData.SetProjectError(ex);
                     Exception inner = ex;
                     Interaction.MsgBox("Шифрата не трпи промени! Ако имате грешка во шифрата, избришете го податокот и внесете го како нов.", MsgBoxStyle.Critical, "Zenvinor - Грешка при извршување!");
+                    connection.Close();
                     ProjectData.ClearProjectError();
                 }
             }
@@ -455,6 +463,7 @@ namespace Galranix {
                     ProjectData.SetProjectError(ex);
                     Exception inner = ex;
                     Interaction.MsgBox("Податокот моментално е врзан со други табели и податоци! ", MsgBoxStyle.OkOnly, "Грешка при извршување!");
+                    connection.Close();
                     ProjectData.ClearProjectError();
                 }
             }
@@ -613,7 +622,7 @@ namespace Galranix {
             }
             reportDocument = new ReportDocument();
             reportDocument.Load(pathReport);
-            reportDocument.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, "sa", "<password>");
+            reportDocument.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, modKonekcija.UserBaza, modKonekcija.PassBaza);
             reportDocument.VerifyDatabase();
             reportDocument.SetDataSource(dataSet);
             My.MyProject.Forms.frmPecati.Text = "Прегледи";

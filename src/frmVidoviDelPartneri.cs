@@ -156,7 +156,8 @@ namespace Galranix
 		private void btnPromeni_Click(object sender, System.EventArgs e)
 		{
 			if (NovVnes == 1) {
-				NovPodatok();
+				if (!NovPodatok())
+					return;
 				btnNov.Enabled = true;
 				gridBaza.Enabled = true;
 				NovVnes = 0;
@@ -203,7 +204,7 @@ namespace Galranix
 		private bool Dopolnitelni;
 		private bool Pasiven;
 		
-		private void NovPodatok()
+		private bool NovPodatok()
 		{
 			{
 				var m = this;
@@ -230,8 +231,11 @@ namespace Galranix
 				cmd.ExecuteNonQuery();
 				con.Close();
 				PopolniTabela();
+				return true;
 			} catch (Exception er) {
 				Interaction.MsgBox("Шифрата веќе постои во базата! Пробајте повторно.", MsgBoxStyle.OkOnly, "Грешка при извршување!");
+				con.Close();
+				return false;
 			}
 		}
 		
@@ -271,6 +275,7 @@ namespace Galranix
 						}
 					} catch (Exception err) {
 						Interaction.MsgBox("Шифрата не трпи промени! Ако имате грешка во шифрата, избришете го податокот и внесете го како нов.", MsgBoxStyle.Critical, "Zenvinor - Грешка при извршување!");
+						con.Close();
 					}
 				} catch (Exception errVnes) {
 					Interaction.MsgBox("Имате гршка при внесувањето! ", MsgBoxStyle.Critical, "Zenvinor - Грешка при извршување!");
@@ -308,6 +313,7 @@ namespace Galranix
 						}
 					} catch (Exception err) {
 						Interaction.MsgBox("Податокот моментално е врзан со други табели и податоци! ", MsgBoxStyle.OkOnly, "Грешка при извршување!");
+						con.Close();
 					}
 				}
 			}
@@ -385,7 +391,7 @@ namespace Galranix
 			}
 			ReportDocument cryRpt = new ReportDocument();
 			cryRpt.Load(reportPath);
-			cryRpt.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, "<db-user>", "<db-password>");
+			cryRpt.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, modKonekcija.UserBaza, modKonekcija.PassBaza);
 			cryRpt.VerifyDatabase();
 			cryRpt.SetDataSource(ds);
 			My.MyProject.Forms.frmPecati.Text = "Прегледи";

@@ -173,10 +173,11 @@ namespace Galranix
             else if ((modProgram.BarajPo == 1))
             {
                 modProgram.KojClen = "grpOpis";
+                modProgram.KojClen2 = modProgram.KojClen;
             }
             DataSet dsBazaGrupiArtikli;
 
-            String sqlBazaGrupiArtikli = "SELECT grpKluc, grpOpis FROM dGrupiArtikli WHERE grpKluc >= 0 AND grpPodgrupa = 'true' AND grpPasiven = 'false' AND " + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%'";
+            String sqlBazaGrupiArtikli = "SELECT grpKluc, grpOpis FROM dGrupiArtikli WHERE grpKluc >= 0 AND grpPodgrupa = 'true' AND grpPasiven = 'false' AND (" + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%')";
 
             daBazaGrupiArtikli = new SqlDataAdapter(sqlBazaGrupiArtikli, conBazaGrupiArtikli);
             daBazaGrupiArtikli.SelectCommand.Parameters.AddWithValue("@Prebaraj", Galranix.My.MyProject.Forms.frmPrikazSifrarnik.txtPrebaraj.Text);
@@ -241,10 +242,11 @@ namespace Galranix
             else if ((modProgram.BarajPo == 1))
             {
                 modProgram.KojClen = "ddvTarifa";
+                modProgram.KojClen2 = modProgram.KojClen;
             }
             DataSet dsBazaBanki;
 
-            String sqlBazaDDVTarifi = "SELECT ddvKluc, ddvTarifa FROM dDDVTarifi WHERE ddvKluc > 0 AND ddvPasiven = 'false' AND " + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%'";
+            String sqlBazaDDVTarifi = "SELECT ddvKluc, ddvTarifa, ddvOpis FROM dDDVTarifi WHERE ddvKluc > 0 AND ddvPasiven = 'false' AND (" + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%')";
 
             daBazaDDVTarifi = new SqlDataAdapter(sqlBazaDDVTarifi, conBazaDDVTarifi);
             daBazaDDVTarifi.SelectCommand.Parameters.AddWithValue("@Prebaraj", Galranix.My.MyProject.Forms.frmPrikazSifrarnik.txtPrebaraj.Text);
@@ -259,8 +261,8 @@ namespace Galranix
             Galranix.My.MyProject.Forms.frmPrikazSifrarnik.gridBaza.Columns[0].HeaderText = "Sifra";
             Galranix.My.MyProject.Forms.frmPrikazSifrarnik.gridBaza.Columns[1].Width = 100;
             Galranix.My.MyProject.Forms.frmPrikazSifrarnik.gridBaza.Columns[1].HeaderText = "Тарифа";
-            Galranix.My.MyProject.Forms.frmPrikazSifrarnik.gridBaza.Columns[1].Width = 280;
-            Galranix.My.MyProject.Forms.frmPrikazSifrarnik.gridBaza.Columns[1].HeaderText = "Опис";
+            Galranix.My.MyProject.Forms.frmPrikazSifrarnik.gridBaza.Columns[2].Width = 280;
+            Galranix.My.MyProject.Forms.frmPrikazSifrarnik.gridBaza.Columns[2].HeaderText = "Опис";
         }
         public static void SifrarnikMesta()
         {
@@ -309,10 +311,11 @@ namespace Galranix
             else if ((modProgram.BarajPo == 1))
             {
                 modProgram.KojClen = "mesKluc";
+                modProgram.KojClen2 = modProgram.KojClen;
             }
             DataSet dsBazaMesta;
 
-            String sqlBazaMesta = "SELECT mesKluc, mesDrzava FROM dMesta WHERE mesKluc <> ' ' AND mesPasiven = 'false' AND " + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%'";
+            String sqlBazaMesta = "SELECT mesKluc, mesDrzava FROM dMesta WHERE mesKluc <> ' ' AND mesPasiven = 'false' AND (" + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%')";
 
             daBazaMesta = new SqlDataAdapter(sqlBazaMesta, conBazaMesta);
             daBazaMesta.SelectCommand.Parameters.AddWithValue("@Prebaraj", Galranix.My.MyProject.Forms.frmPrikazSifrarnik.txtPrebaraj.Text);
@@ -375,10 +378,11 @@ namespace Galranix
             else if ((modProgram.BarajPo == 1))
             {
                 modProgram.KojClen = "opsIme";
+                modProgram.KojClen2 = modProgram.KojClen;
             }
             DataSet dsBazaBanki;
 
-            String sqlBazaOpstini = "SELECT opsKluc, opsIme FROM dOpstini WHERE opsKluc > 0 AND opsPasiven = 'false' AND " + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%'";
+            String sqlBazaOpstini = "SELECT opsKluc, opsIme FROM dOpstini WHERE opsKluc > 0 AND opsPasiven = 'false' AND (" + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%')";
 
             daBazaOpstini = new SqlDataAdapter(sqlBazaOpstini, conBazaOpstini);
             daBazaOpstini.SelectCommand.Parameters.AddWithValue("@Prebaraj", Galranix.My.MyProject.Forms.frmPrikazSifrarnik.txtPrebaraj.Text);
@@ -441,10 +445,11 @@ namespace Galranix
             else if ((modProgram.BarajPo == 1))
             {
                 modProgram.KojClen = "banIme";
+                modProgram.KojClen2 = modProgram.KojClen;
             }
             DataSet dsBazaBanki;
 
-            String sqlBazaBanki = "SELECT banKluc, banIme FROM dbanki WHERE banKluc > 0 AND banPasiven = 'false' AND " + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%'";
+            String sqlBazaBanki = "SELECT banKluc, banIme FROM dbanki WHERE banKluc > 0 AND banPasiven = 'false' AND (" + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%')";
 
             daBazaBanki = new SqlDataAdapter(sqlBazaBanki, conBazaBanki);
             daBazaBanki.SelectCommand.Parameters.AddWithValue("@Prebaraj", Galranix.My.MyProject.Forms.frmPrikazSifrarnik.txtPrebaraj.Text);
@@ -507,10 +512,11 @@ namespace Galranix
             else if ((modProgram.BarajPo == 1))
             {
                 modProgram.KojClen = "dpime";
+                modProgram.KojClen2 = modProgram.KojClen;
             }
             DataSet dsBazaDelovniPartneri;
 
-            String sqlBazaDelovniPartneri = "SELECT dpKluc, dpIme FROM dDelovniPartneri WHERE dpKluc > 0 AND dpPasiven = 'false' AND " + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%'";
+            String sqlBazaDelovniPartneri = "SELECT dpKluc, dpIme FROM dDelovniPartneri WHERE dpKluc > 0 AND dpPasiven = 'false' AND (" + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%')";
 
             daBazaDelovniPartneri = new SqlDataAdapter(sqlBazaDelovniPartneri, conBazaDelovniPartneri);
             daBazaDelovniPartneri.SelectCommand.Parameters.AddWithValue("@Prebaraj", Galranix.My.MyProject.Forms.frmPrikazSifrarnik.txtPrebaraj.Text);
@@ -573,10 +579,11 @@ namespace Galranix
             else if ((modProgram.BarajPo == 1))
             {
                 modProgram.KojClen = "artIme";
+                modProgram.KojClen2 = modProgram.KojClen;
             }
             DataSet dsBazaArtikli;
 
-            String sqlBazaArtikli = "SELECT artKluc, artIme FROM dArtikli WHERE artKluc > 0 AND artPasiven = 'false' AND " + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%'";
+            String sqlBazaArtikli = "SELECT artKluc, artIme FROM dArtikli WHERE artKluc > 0 AND artPasiven = 'false' AND (" + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%')";
 
             daBazaArtikli = new SqlDataAdapter(sqlBazaArtikli, conBazaArtikli);
             daBazaArtikli.SelectCommand.Parameters.AddWithValue("@Prebaraj", Galranix.My.MyProject.Forms.frmPrikazSifrarnik.txtPrebaraj.Text);
@@ -639,10 +646,11 @@ namespace Galranix
             else if ((modProgram.BarajPo == 1))
             {
                 modProgram.KojClen = "vdpOpis";
+                modProgram.KojClen2 = modProgram.KojClen;
             }
             DataSet dsBazaVidDelovniPartneri;
 
-            String sqlBazaVidDelovniPartneri = "SELECT vdpKluc, vdpOpis FROM dVidDelovniPartneri WHERE vdpKluc > 0 AND vdpPasiven = 'false' AND " + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%'";
+            String sqlBazaVidDelovniPartneri = "SELECT vdpKluc, vdpOpis FROM dVidDelovniPartneri WHERE vdpKluc > 0 AND vdpPasiven = 'false' AND (" + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%')";
 
             daBazaVidDelovniPartneri = new SqlDataAdapter(sqlBazaVidDelovniPartneri, conBazaVidDelovniPartneri);
             daBazaVidDelovniPartneri.SelectCommand.Parameters.AddWithValue("@Prebaraj", Galranix.My.MyProject.Forms.frmPrikazSifrarnik.txtPrebaraj.Text);
@@ -705,10 +713,11 @@ namespace Galranix
             else if ((modProgram.BarajPo == 1))
             {
                 modProgram.KojClen = "grpOpis";
+                modProgram.KojClen2 = modProgram.KojClen;
             }
             DataSet dsBazaGrupiArtikli;
 
-            String sqlBazaGrupiArtikli = "SELECT grpKluc, grpOpis FROM dGrupiArtikli WHERE grpKluc > 0 AND grpPasiven = 'false' AND " + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%'";
+            String sqlBazaGrupiArtikli = "SELECT grpKluc, grpOpis FROM dGrupiArtikli WHERE grpKluc > 0 AND grpPasiven = 'false' AND (" + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%')";
 
             daBazaGrupiArtikli = new SqlDataAdapter(sqlBazaGrupiArtikli, conBazaGrupiArtikli);
             daBazaGrupiArtikli.SelectCommand.Parameters.AddWithValue("@Prebaraj", Galranix.My.MyProject.Forms.frmPrikazSifrarnik.txtPrebaraj.Text);

@@ -708,6 +708,7 @@ namespace Galranix
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(784, 461);
             this.Controls.Add(SplitContainer1);
+            this.KeyPreview = true;
             this.MinimumSize = new Size(800, 500);
             this.Name = "frmDelPartneri";
             this.ShowIcon = false;
@@ -888,6 +889,7 @@ namespace Galranix
             txtEmail.Text = "";
             txtDanocenBroj.Text = "";
             cbPovlastena.Checked = false;
+            txtrabat.Text = Strings.Format(0, "#,#0.00");
             cbOdlozeno.Checked = false;
             cbPasiven.Checked = false;
         }
@@ -920,7 +922,8 @@ namespace Galranix
         {
             if (NovVnes == 1)
             {
-                NovPodatok();
+                if (!NovPodatok())
+                    return;
                 btnNov.Enabled = true;
                 gridBaza.Enabled = true;
                 NovVnes = 0;
@@ -968,7 +971,7 @@ namespace Galranix
             }
         }
 
-        private void NovPodatok()
+        private bool NovPodatok()
         {
             OdlozenoPlakanje = cbOdlozeno.Checked;
             Pasiven = cbPasiven.Checked;
@@ -1001,10 +1004,13 @@ namespace Galranix
                 komanda.ExecuteNonQuery();
                 konekcija.Close();
                 PopolniTabela();
+                return true;
             }
             catch (Exception)
             {
                 Interaction.MsgBox("Шифрата веќе постои во базата! Пробајте повторно.", MsgBoxStyle.OkOnly, "Грешка при извршување!");
+                konekcija.Close();
+                return false;
             }
         }
 
@@ -1055,6 +1061,7 @@ namespace Galranix
             catch (Exception)
             {
                 Interaction.MsgBox("Шифрата не трпи промени! Ако имате грешка во шифрата, избришете го податокот и внесете го како нов.", MsgBoxStyle.Critical, "Примеркомпани - Грешка при извршување!");
+                konekcija.Close();
             }
         }
 
@@ -1093,6 +1100,7 @@ namespace Galranix
                 catch (Exception)
                 {
                     Interaction.MsgBox("Податокот моментално е врзан со други табели и податоци! ", MsgBoxStyle.OkOnly, "Грешка при извршување!");
+                    konekcija.Close();
                 }
             }
         }

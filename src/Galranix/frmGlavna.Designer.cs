@@ -1209,7 +1209,11 @@ namespace Galranix {
 			modProgram.Jazici();
 			MDVerzija.Text = "FenbeniaHRM v." + My.MySettingsProperty.Settings.ProgramVerzija;
 			Vreme.Start();
-			NajdiUpdate();
+			try {
+				NajdiUpdate();
+			} catch (WebException ex) {
+				// Серверот за надградби не е достапен: најавата следува и без проверка.
+			}
 			var form = My.MyProject.Forms.frmVlez;
 			form.MdiParent = this;
 			form.WindowState = FormWindowState.Normal;
@@ -1240,6 +1244,8 @@ namespace Galranix {
 			response = (HttpWebResponse)request.GetResponse();
 			var reader = new StreamReader(response.GetResponseStream());
 			content = reader.ReadToEnd();
+			reader.Close();
+			response.Close();
 			version = My.MySettingsProperty.Settings.ProgramVerzija;
 			if (content.Contains(version)) {
 				var loginForm = My.MyProject.Forms.frmVlez;

@@ -18,6 +18,7 @@ namespace Galranix
 		string Tabela;
 		int NovaNaracka;
 		int PromeniPodatok;
+		int StaraStavka;
 		bool PovlastenaCena;
 		System.DateTime DataOd;
 		int DenDospeva;
@@ -468,7 +469,7 @@ namespace Galranix
 				return;
 			} else {
 				Kolicina = Conversions.ToDouble(txtKolicina.Text);
-				stapkaDDV = 18;
+				stapkaDDV = Conversions.ToInteger(txtArtDDV.Text);
 				ProdaznaCena = Conversions.ToDouble(txtIznosBezDDV.Text);
 				if (cbDDV.Checked) {
 					DDV = Conversions.ToDouble(modulOpst.PresmetanaStapkaDDV(stapkaDDV));
@@ -482,7 +483,7 @@ namespace Galranix
 					txtVkupno.Text = Conversions.ToString(Kolicina * Conversions.ToDouble(txtIznosSoDDV.Text));
 
 				} else {
-					PresmetanDDV = ProdaznaCena * 18 / 100;
+					PresmetanDDV = ProdaznaCena * stapkaDDV / 100;
 					txtDDV.Text = Strings.Format(PresmetanDDV, "#,#0.00");
 					IznosSoDDV = ProdaznaCena + PresmetanDDV;
 					txtIznosSoDDV.Text = Strings.Format(IznosSoDDV, "#,#0.00");
@@ -512,7 +513,7 @@ namespace Galranix
 				return;
 			} else {
 				Kolicina = Conversions.ToDouble(txtKolicina.Text);
-				stapkaDDV = 18;
+				stapkaDDV = Conversions.ToInteger(txtArtDDV.Text);
 				ProdaznaCena = Conversions.ToDouble(txtIznosBezDDV.Text);
 				if (cbDDV.Checked) {
 					DDV = Conversions.ToDouble(modulOpst.PresmetanaStapkaDDV(stapkaDDV));
@@ -526,7 +527,7 @@ namespace Galranix
 					txtVkupno.Text = Conversions.ToString(Kolicina * Conversions.ToDouble(txtIznosSoDDV.Text));
 
 				} else {
-					PresmetanDDV = ProdaznaCena * 18 / 100;
+					PresmetanDDV = ProdaznaCena * stapkaDDV / 100;
 					txtDDV.Text = Strings.Format(PresmetanDDV, "#,#0.00");
 					IznosSoDDV = ProdaznaCena + PresmetanDDV;
 					txtIznosSoDDV.Text = Strings.Format(IznosSoDDV, "#,#0.00");
@@ -563,13 +564,15 @@ namespace Galranix
 			SqlConnection con = new SqlConnection();
 			cmd = new SqlCommand();
 			con.ConnectionString = modKonekcija.KonekcijaGlavna;
-			string insert = "INSERT INTO dNaracki(narKluc, narDelovenPartner, narDataNaracka, narDataDospeva, narRok, narCeniDDV, narStavka, narArtikal, narEdm, narKol, narCenaBez, narDdv, narCenaSo, narVkupno, narKapar, narPlatena, narVkupnoBez, narVkupnoDDV) VALUES (@Broj,'" + Conversions.ToString(Conversions.ToInteger(cmbDelPartner.SelectedValue)) + "', '" + Strings.Format(DataOd, "MM/dd/yyyy") + "', '" + Strings.Format(dataDo, "MM/dd/yyyy") + "', @Rok, '" + Conversions.ToString(cbDDV.Checked) + "', " + Conversions.ToString(Conversions.ToInteger(txtKluc.Text)) + ", @Artikal, @Edm, " + Conversion.Str(txtKolicina.Text) + ", " + Conversion.Str(txtIznosBezDDV.Text) + ", " + Conversion.Str(txtDDV.Text) + ", " + Conversion.Str(txtIznosSoDDV.Text) + "," + Conversion.Str(txtVkupno.Text) + ", 0, 'FALSE', " + Conversion.Str(VkupnoBezDDV) + ", " + Conversion.Str(VkupnoDDV) + ")";
+			string insert = "INSERT INTO dNaracki(narKluc, narDelovenPartner, narDataNaracka, narDataDospeva, narRok, narCeniDDV, narStavka, narArtikal, narEdm, narKol, narCenaBez, narDdv, narCenaSo, narVkupno, narKapar, narPlatena, narVkupnoBez, narVkupnoDDV) VALUES (@Broj,'" + Conversions.ToString(Conversions.ToInteger(cmbDelPartner.SelectedValue)) + "', @DataOd, @DataDo, @Rok, '" + Conversions.ToString(cbDDV.Checked) + "', " + Conversions.ToString(Conversions.ToInteger(txtKluc.Text)) + ", @Artikal, @Edm, " + Conversion.Str(txtKolicina.Text) + ", " + Conversion.Str(txtIznosBezDDV.Text) + ", " + Conversion.Str(txtDDV.Text) + ", " + Conversion.Str(txtIznosSoDDV.Text) + "," + Conversion.Str(txtVkupno.Text) + ", " + Conversion.Str(Kapar) + ", 'FALSE', " + Conversion.Str(VkupnoBezDDV) + ", " + Conversion.Str(VkupnoDDV) + ")";
 			cmd.CommandText = insert;
 			cmd.Connection = con;
 			con.Open();
 			cmd = new SqlCommand(insert, con);
 			cmd.Parameters.AddWithValue("@Broj", txtBrojNaracka.Text);
 			cmd.Parameters.AddWithValue("@Rok", txtRok.Text);
+			cmd.Parameters.AddWithValue("@DataOd", DataOd.Date);
+			cmd.Parameters.AddWithValue("@DataDo", dataDo.Date);
 			cmd.Parameters.AddWithValue("@Artikal", txtArtikli.Text);
 			cmd.Parameters.AddWithValue("@Edm", txtEdm.Text);
 			cmd.ExecuteNonQuery();
@@ -602,13 +605,15 @@ namespace Galranix
 			cmd = new SqlCommand();
 			con.ConnectionString = modKonekcija.KonekcijaGlavna;
 			
-			string insert = "UPDATE dNaracki SET narKluc = @Broj,  narDelovenPartner = '" + Conversions.ToString(Conversions.ToInteger(cmbDelPartner.SelectedValue)) + "', narDataNaracka = '" + Strings.Format(DataOd, "MM/dd/yyyy") + "', narDataDospeva = '" + Strings.Format(dataDo, "MM/dd/yyyy") + "', narRok = @Rok, narCeniDDV = '" + Conversions.ToString(cbDDV.Checked) + "', narStavka = " + Conversions.ToString(Conversions.ToInteger(txtKluc.Text)) + ", narArtikal = @Artikal, narEdm = @Edm, narKol = " + Conversion.Str(txtKolicina.Text) + ", narCenaBez = " + Conversion.Str(txtIznosBezDDV.Text) + ", narDdv = " + Conversion.Str(txtDDV.Text) + ", narCenaSo = " + Conversion.Str(txtIznosSoDDV.Text) + ", narVkupno = " + Conversion.Str(txtVkupno.Text) + ",  narVkupnoBez = " + Conversion.Str(VkupnoBezDDV) + ",  narVkupnoDDV = " + Conversion.Str(VkupnoDDV) + "  WHERE narKluc = @Broj AND narStavka = " + Conversions.ToString(Conversions.ToInteger(txtKluc.Text)) + " ";
+			string insert = "UPDATE dNaracki SET narKluc = @Broj,  narDelovenPartner = '" + Conversions.ToString(Conversions.ToInteger(cmbDelPartner.SelectedValue)) + "', narDataNaracka = @DataOd, narDataDospeva = @DataDo, narRok = @Rok, narCeniDDV = '" + Conversions.ToString(cbDDV.Checked) + "', narStavka = " + Conversions.ToString(Conversions.ToInteger(txtKluc.Text)) + ", narArtikal = @Artikal, narEdm = @Edm, narKol = " + Conversion.Str(txtKolicina.Text) + ", narCenaBez = " + Conversion.Str(txtIznosBezDDV.Text) + ", narDdv = " + Conversion.Str(txtDDV.Text) + ", narCenaSo = " + Conversion.Str(txtIznosSoDDV.Text) + ", narVkupno = " + Conversion.Str(txtVkupno.Text) + ",  narVkupnoBez = " + Conversion.Str(VkupnoBezDDV) + ",  narVkupnoDDV = " + Conversion.Str(VkupnoDDV) + "  WHERE narKluc = @Broj AND narStavka = " + Conversions.ToString(StaraStavka) + " ";
 			cmd.CommandText = insert;
 			cmd.Connection = con;
 			con.Open();
 			cmd = new SqlCommand(insert, con);
 			cmd.Parameters.AddWithValue("@Broj", txtBrojNaracka.Text);
 			cmd.Parameters.AddWithValue("@Rok", txtRok.Text);
+			cmd.Parameters.AddWithValue("@DataOd", DataOd.Date);
+			cmd.Parameters.AddWithValue("@DataDo", dataDo.Date);
 			cmd.Parameters.AddWithValue("@Artikal", txtArtikli.Text);
 			cmd.Parameters.AddWithValue("@Edm", txtEdm.Text);
 			cmd.ExecuteNonQuery();
@@ -650,6 +655,7 @@ namespace Galranix
 					
 					con.Close();
 				} catch (Exception ex) {
+					Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
 				}
 			}
 			PopolniGrid();
@@ -675,6 +681,7 @@ namespace Galranix
 			if (reader.HasRows) {
 				while (reader.Read()) {
 					txtKluc.Text = Conversions.ToString(Stavka);
+					StaraStavka = Stavka;
 					cmbArtikli.SelectedValue = Conversions.ToInteger(reader.GetValue(0));
 					PopolniArtikal();
 					txtEdm.Text = Conversions.ToString(reader.GetValue(1));
@@ -682,7 +689,7 @@ namespace Galranix
 					KojaCena = cbDDV.Checked ? Conversions.ToDouble(reader.GetValue(6)) / Conversions.ToDouble(reader.GetValue(2)) : Conversions.ToDouble(reader.GetValue(3));
 					txtIznosBezDDV.Text = Strings.Format(KojaCena, "#,#0.00");
 					Kolicina = Conversions.ToDouble(txtKolicina.Text);
-					stapkaDDV = 18;
+					stapkaDDV = Conversions.ToInteger(txtArtDDV.Text);
 					ProdaznaCena = Conversions.ToDouble(txtIznosBezDDV.Text);
 					if (cbDDV.Checked) {
 						DDV = Conversions.ToDouble(modulOpst.PresmetanaStapkaDDV(stapkaDDV));
@@ -696,7 +703,7 @@ namespace Galranix
 						txtVkupno.Text = Conversions.ToString(Kolicina * Conversions.ToDouble(txtIznosSoDDV.Text));
 
 					} else {
-						PresmetanDDV = ProdaznaCena * 18 / 100;
+						PresmetanDDV = ProdaznaCena * stapkaDDV / 100;
 						txtDDV.Text = Strings.Format(PresmetanDDV, "#,#0.00");
 						IznosSoDDV = ProdaznaCena + PresmetanDDV;
 						txtIznosSoDDV.Text = Strings.Format(IznosSoDDV, "#,#0.00");
@@ -780,6 +787,8 @@ namespace Galranix
 		
 		private void ПромениToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			if (gridBaza.CurrentRow == null)
+				return;
 			PromeniPodatok = 1;
 			btnVnesi.Text = "Промени";
 			PolniStavka();
@@ -1050,7 +1059,7 @@ namespace Galranix
             ReportDocument doc = new ReportDocument();
             doc.Load(reportPath);
 
-            doc.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, "sa", "YOUR_DB_PASSWORD");
+            doc.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, modKonekcija.UserBaza, modKonekcija.PassBaza);
             doc.VerifyDatabase();
             doc.SetDataSource(ds);
             My.MyProject.Forms.frmPecati.Text = "Прегледи";

@@ -1034,6 +1034,7 @@ namespace Galranix
         private int NovNormativ;
         private int PromeniPodatok;
         private int ZaGotovProizvod;
+        private int StaraStavka;
         private string ZaVarijanta;
         private string GotovProizvodOpis;
         private string VarijantaOpis;
@@ -1434,7 +1435,7 @@ namespace Galranix
             }
             objrpt = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
             objrpt.Load(fileName);
-            objrpt.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, "sa", "<db-password>");
+            objrpt.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, modKonekcija.UserBaza, modKonekcija.PassBaza);
             objrpt.VerifyDatabase();
             objrpt.SetDataSource(objds);
             My.MyProject.Forms.frmPecati.Text = "Прегледи";
@@ -1528,7 +1529,7 @@ namespace Galranix
             string surovina = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(cmbNormativ.SelectedValue) ?? "";
             string kolicina = Microsoft.VisualBasic.Conversion.Str(txtKolicina.Text);
             string staroGotovProizvod = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(cmbArtikli.SelectedValue));
-            int staraStavka = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txtKluc.Text);
+            int staraStavka = StaraStavka;
             string sql = "UPDATE dNormativi SET norGotovProizvod = @GotovProizvod,  norVarijanta = @Varijanta, norStavka = @Stavka, " + " norVarijantaOpis = @VarijantaOpis, norSurovina = @Surovina, norKolicina = @Kolicina" + "  WHERE norGotovProizvod = @StaroGotovProizvod AND norVarijanta = @Varijanta" + "  AND norStavka = @StaraStavka ";
             cmd.CommandText = sql;
             cmd.Connection = cnn;
@@ -1584,6 +1585,7 @@ namespace Galranix
                 catch (Exception ex)
                 {
                     ex.GetType();
+                    Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Critical);
                 }
             }
             PopolniGrid();
@@ -1614,6 +1616,7 @@ namespace Galranix
                 while (sqlRead.Read())
                 {
                     txtKluc.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(MID);
+                    StaraStavka = MID;
                     cmbNormativ.SelectedValue = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(sqlRead.GetValue(0));
                     PopolniNormativ();
                     txtVarijanta.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(sqlRead.GetValue(1));
@@ -1638,6 +1641,8 @@ namespace Galranix
 
         private void ПромениToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
+            if (gridBaza.CurrentRow == null)
+                return;
 
             PromeniPodatok = 1;
             btnVnesi.Text = "Промени";

@@ -16,6 +16,12 @@ namespace Galranix.My
         [ApplicationScopedSetting, DefaultSettingValue("localhost")]
         public string Server => (string)this["Server"];
 
+        [ApplicationScopedSetting, DefaultSettingValue("sa")]
+        public string UserBaza => (string)this["UserBaza"];
+
+        [ApplicationScopedSetting, DefaultSettingValue("<password>")]
+        public string PassBaza => (string)this["PassBaza"];
+
         [ApplicationScopedSetting, DefaultSettingValue("http://localhost:8765/Galranix/UpdateNov.txt")]
         public string UpdateAdresa => (string)this["UpdateAdresa"];
 

@@ -29,6 +29,13 @@ namespace Galranix.Tests
                 vlez.txtKorisnikLozinka.Text = "pogresna";
                 vlez.btnVlez.PerformClick();
                 Assert.Contains("Погрешни корисничко ID или лозинка", Ui.Poraki);
+                // Each attempt gives its connection back: three more need no new one.
+                object konekcii = Baza.Vrednost("SELECT COUNT(*) FROM pg_stat_activity WHERE datname = 'Galranix_2014'");
+                for (int i = 0; i < 3; i++)
+                {
+                    vlez.btnVlez.PerformClick();
+                }
+                Assert.Equal(konekcii, Baza.Vrednost("SELECT COUNT(*) FROM pg_stat_activity WHERE datname = 'Galranix_2014'"));
                 Assert.True(vlez.Visible);
                 Assert.False(My.MyProject.Forms.frmGlavna.MGNaracki.Enabled);
             });

@@ -6,7 +6,7 @@ namespace Galranix.Tests
 {
     public class NarackiTests
     {
-        // Partners (2 has a preferential price), places, groups, the 18% tariff and three articles.
+        // Partners (2 has a preferential price), places, groups, the 18% and 5% tariffs and four articles.
         private static void Podatoci()
         {
             Baza.Izvrsi("DELETE FROM dNaracki; DELETE FROM dDelovniPartneri WHERE dpKluc > 0; DELETE FROM dMesta; DELETE FROM dArtikli WHERE artKluc > 0; " +
@@ -15,9 +15,9 @@ namespace Galranix.Tests
                         "INSERT INTO dDelovniPartneri (dpKluc, dpIme, dpVid, dpMesto, dpBanka, dpPovlastenaCena, dpPasiven) VALUES " +
                         "(1, 'Маркет Центар', 1, 'Скопје', 0, false, false), (2, 'Вино Промет', 1, 'Битола', 0, true, false); " +
                         "INSERT INTO dGrupiArtikli VALUES (100, 'Пијалоци', 100, 199, '-1', true, false), (101, 'Сокови', 101, 101, '-1', false, false); " +
-                        "INSERT INTO dDDVTarifi VALUES (1, 18, 'Општа', false); " +
+                        "INSERT INTO dDDVTarifi VALUES (1, 18, 'Општа', false), (2, 5, 'Повластена', false); " +
                         "INSERT INTO dArtikli (artKluc, artIme, artGrupa, artTarifa, artEdm, artProdCena, artProdCenaPartner, artPasiven) VALUES " +
-                        "(1, 'Сок од јаболко', 101, 1, 'л', 118, 100, false), (2, 'Вода', 100, 1, 'л', 59, 50, false), (3, 'Сок од јагода', 101, 1, 'л', 118, 100, false)");
+                        "(1, 'Сок од јаболко', 101, 1, 'л', 118, 100, false), (2, 'Вода', 100, 1, 'л', 59, 50, false), (3, 'Сок од јагода', 101, 1, 'л', 118, 100, false), (4, 'Леб', 100, 2, 'ком', 105, 100, false)");
         }
 
         private static frmNaracki NovaNaracka(string broj, int partner)
@@ -103,6 +103,16 @@ namespace Galranix.Tests
 
                 f.btnPecati.PerformClick();
                 Assert.Equal(2, Forma.Pecateno().Rows.Count);
+                // The print logs on to the database as the program does.
+                var izvestaj = (CrystalDecisions.CrystalReports.Engine.ReportDocument)My.MyProject.Forms.frmPecati.CrystalReportViewer1.ReportSource;
+                Assert.Equal(modKonekcija.UserBaza, izvestaj.DataSourceConnections[0].UserID);
+                Assert.Equal(modKonekcija.PassBaza, izvestaj.DataSourceConnections[0].Password);
+
+                // A line entered after the deposit keeps it, so the order loads again with its deposit.
+                Stavka(f, 3, "1");
+                Forma.Napusti(f.txtBrojNaracka);
+                Assert.Equal("100.50", f.txtKapar.Text);
+                Assert.Equal(100.5m, Baza.Vrednost("SELECT MIN(narKapar) FROM dNaracki WHERE narKluc = 9001"));
                 f.btnIzlez.PerformClick();
                 // Откажи leaves nothing of this order's footer for the next one.
                 Assert.Equal("0.00", f.txtKapar.Text);
@@ -146,6 +156,11 @@ namespace Galranix.Tests
                 Forma.Napusti(f.txtKolicina);
                 f.btnVnesi.PerformClick();
                 Assert.Equal(354m, Baza.Vrednost("SELECT narVkupno FROM dNaracki WHERE narKluc = 9002 AND narStavka = 1"));
+
+                // VAT at the article's own tariff (5%).
+                Stavka(f, 4, "2");
+                Assert.Equal(5m, Baza.Vrednost("SELECT narDdv FROM dNaracki WHERE narKluc = 9002 AND narArtikal = 4"));
+                Assert.Equal(210m, Baza.Vrednost("SELECT narVkupno FROM dNaracki WHERE narKluc = 9002 AND narArtikal = 4"));
                 f.btnIzlez.PerformClick();
                 f.btnIzlez.PerformClick();
             });
@@ -155,6 +170,8 @@ namespace Galranix.Tests
         public void SifrarnikNaPartneriIArtikliVoNaracka()
         {
             Podatoci();
+            Baza.Izvrsi("INSERT INTO dArtikli (artKluc, artIme, artGrupa, artTarifa, artEdm, artPasiven) VALUES (10, 'Стар сок', 101, 1, 'л', true); " +
+                        "INSERT INTO dDelovniPartneri (dpKluc, dpIme, dpVid, dpMesto, dpBanka, dpPasiven) VALUES (10, 'Стар дуќан', 1, 'Скопје', 0, true)");
             Ui.Do(() =>
             {
                 Ui.Glavna().MGVnesNaNaracki.PerformClick();
@@ -163,6 +180,9 @@ namespace Galranix.Tests
                 Assert.Equal(2, f.cmbDelPartner.SelectedValue);
                 Assert.Equal(new[] { "1", "3" }, Forma.Sifrarnik(f.cmbArtikli, "Сок", 3));
                 Assert.Equal(3, f.cmbArtikli.SelectedValue);
+                // A key that matches an inactive one lists the active rows only.
+                Assert.Equal(new[] { "1" }, Forma.Sifrarnik(f.cmbArtikli, "1", 1));
+                Assert.Equal(new[] { "1" }, Forma.Sifrarnik(f.cmbDelPartner, "1", 1));
                 f.btnIzlez.PerformClick();
             });
         }
@@ -233,6 +253,14 @@ namespace Galranix.Tests
             Naracki();
             Ui.Do(() =>
             {
+                // Nothing listed yet: the buttons and the menu do nothing.
+                Ui.Glavna().MGPregledNaracki.PerformClick();
+                frmPregledNaracki prazen = My.MyProject.Forms.frmPregledNaracki;
+                prazen.btnBrisi.PerformClick();
+                prazen.btnPromeni.PerformClick();
+                prazen.ПлатенаToolStripMenuItem.PerformClick();
+                Assert.Equal(4L, Baza.Vrednost("SELECT COUNT(*) FROM dNaracki"));
+
                 frmPregledNaracki f = Pregled(0);
                 Forma.Izberi(f.gridBaza, 7001);
                 f.ПлатенаToolStripMenuItem.PerformClick();

@@ -37,6 +37,8 @@ namespace Galranix.Tests
                 f.txtVarijantaOpis.Text = "Основна";
                 f.btnNovo.PerformClick();
                 Assert.Equal("1", f.txtKluc.Text);
+                f.ПромениToolStripMenuItem.PerformClick();
+                Assert.Equal("Внеси", f.btnVnesi.Text);
                 Stavka(f, 2, "0.5");
                 Stavka(f, 3, "1.25");
                 Stavka(f, 0, "1");
@@ -66,6 +68,14 @@ namespace Galranix.Tests
                 Assert.Equal(2L, Baza.Vrednost("SELECT COUNT(*) FROM dNormativi WHERE norGotovProizvod = 1 AND norVarijanta = 1"));
                 Assert.Equal("2.50", f.txtVkupno.Text);
 
+                // A line given another number while it is changed moves to that number.
+                Forma.Izberi(f.gridBaza, 2);
+                f.ПромениToolStripMenuItem.PerformClick();
+                f.txtKluc.Text = "5";
+                f.btnVnesi.PerformClick();
+                Assert.Equal(2m, Baza.Vrednost("SELECT norKolicina FROM dNormativi WHERE norGotovProizvod = 1 AND norVarijanta = 1 AND norStavka = 5"));
+                Assert.Equal(2L, Baza.Vrednost("SELECT COUNT(*) FROM dNormativi WHERE norGotovProizvod = 1 AND norVarijanta = 1"));
+
                 f.btnPecati.PerformClick();
                 var pecateno = Forma.Pecateno();
                 Assert.Equal(2, pecateno.Rows.Count);
@@ -85,6 +95,8 @@ namespace Galranix.Tests
             {
                 Ui.Glavna().MGPregledNormativi.PerformClick();
                 frmPregledNormativi f = My.MyProject.Forms.frmPregledNormativi;
+                f.btnBrisi.PerformClick();
+                Assert.Equal(4L, Baza.Vrednost("SELECT COUNT(*) FROM dNormativi"));
                 f.cmbArtikli.SelectedValue = 0;
                 f.cmbNormativ.SelectedValue = 0;
                 f.btnPrikazi.PerformClick();

@@ -36,6 +36,15 @@ namespace Galranix.Tests
                 f.btnPromeni.PerformClick();
                 Assert.Equal("Комисионер", Baza.Vrednost("SELECT vdpOpis FROM dVidDelovniPartneri WHERE vdpKluc = 3 AND vdpBoja = '-16777216'"));
 
+                // An insert that fails (a code that exists) keeps the entry open.
+                f.btnNov.PerformClick();
+                f.txtKluc.Text = "1";
+                f.txtIme.Text = "Застапник";
+                f.btnPromeni.PerformClick();
+                Assert.Equal("Внеси", f.btnPromeni.Text);
+                Assert.Equal("Застапник", f.txtIme.Text);
+                f.btnIzlezi.PerformClick();
+
                 Forma.Izberi(f.gridBaza, 3);
                 f.txtIme.Text = "Застапник";
                 f.cbPasiven.Checked = true;
@@ -261,6 +270,12 @@ namespace Galranix.Tests
                 f.txtBaraj.Text = "";
                 Forma.Izberi(f.gridBaza, 3);
                 Assert.Equal("2.50", f.txtrabat.Text);
+                // A new partner starts without the discount of the one shown.
+                f.btnNov.PerformClick();
+                Assert.Equal("0.00", f.txtrabat.Text);
+                f.btnIzlezi.PerformClick();
+                Forma.Izberi(f.gridBaza, 1);
+                Forma.Izberi(f.gridBaza, 3);
                 f.txtAdresa.Text = "Широк Сокак 1";
                 f.btnPromeni.PerformClick();
                 Assert.Equal("Широк Сокак 1", Baza.Vrednost("SELECT dpAdresa FROM dDelovniPartneri WHERE dpKluc = 3"));

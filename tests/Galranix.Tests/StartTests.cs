@@ -25,6 +25,20 @@ namespace Galranix.Tests
                 Assert.True(vlez.Visible);
                 Assert.Equal("FenbeniaHRM v.1.0.0", glavna.MDVerzija.Text);
                 Assert.False(glavna.MGNaracki.Enabled);
+
+                // No update server answers: the login opens all the same.
+                string adresa = My.MySettingsProperty.Settings.UpdateAdresa;
+                My.MySettingsProperty.Settings["UpdateAdresa"] = "http://localhost:8769/Galranix/UpdateNov.txt";
+                try
+                {
+                    glavna.Close();
+                    My.MyProject.Forms.frmGlavna.Show();
+                    Assert.True(My.MyProject.Forms.frmVlez.Visible);
+                }
+                finally
+                {
+                    My.MySettingsProperty.Settings["UpdateAdresa"] = adresa;
+                }
             });
         }
 

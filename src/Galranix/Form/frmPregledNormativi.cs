@@ -424,6 +424,8 @@ namespace Galranix
 
         private void BrisiGotovProizvod()
         {
+            if (gridBaza.CurrentRow == null)
+                return;
             ZaGotovProizvod = Conversions.ToInteger(gridBaza.CurrentRow.Cells[1].Value.ToString());
             ZaVarijanta = Conversions.ToInteger(gridBaza.CurrentRow.Cells[3].Value.ToString());
 
@@ -531,7 +533,7 @@ namespace Galranix
             {
                 var withBlock = myReport;
                 withBlock.Load(reportPath);
-                withBlock.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, "sa", "<password>");
+                withBlock.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, modKonekcija.UserBaza, modKonekcija.PassBaza);
                 withBlock.VerifyDatabase();
                 withBlock.SetDataSource(DT);
             }
@@ -580,7 +582,7 @@ namespace Galranix
             {
                 var withBlock = myReport;
                 withBlock.Load(reportPath);
-                withBlock.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, "sa", "<password>");
+                withBlock.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, modKonekcija.UserBaza, modKonekcija.PassBaza);
                 withBlock.VerifyDatabase();
                 withBlock.SetDataSource(DT);
             }

@@ -148,7 +148,8 @@ namespace Galranix
 		private void btnPromeni_Click(object sender, System.EventArgs e)
 		{
 			if (NovVnes == 1) {
-				NovPodatok();
+				if (!NovPodatok())
+					return;
 				btnNov.Enabled = true;
 				gridBaza.Enabled = true;
 				NovVnes = 0;
@@ -189,7 +190,7 @@ namespace Galranix
 		
 		private bool Pasiven;
 		
-		private void NovPodatok()
+		private bool NovPodatok()
 		{
 			{
 				var m = this;
@@ -216,8 +217,11 @@ namespace Galranix
 				cmd.ExecuteNonQuery();
 				con.Close();
 				PopolniTabela();
+				return true;
 			} catch (Exception er) {
 				Interaction.MsgBox("Шифрата веќе постои во базата! Пробајте повторно.", MsgBoxStyle.OkOnly, "Грешка при извршување!");
+				con.Close();
+				return false;
 			}
 		}
 		
@@ -257,6 +261,7 @@ namespace Galranix
 						}
 					} catch (Exception err) {
 						Interaction.MsgBox("Шифрата не трпи промени! Ако имате грешка во шифрата, избришете го податокот и внесете го како нов.", MsgBoxStyle.Critical, "Zenvinor - Грешка при извршување!");
+						con.Close();
 					}
 				} catch (Exception errVnes) {
 					Interaction.MsgBox("Имате гршка при внесувањето! ", MsgBoxStyle.Critical, "Zenvinor - Грешка при извршување!");
@@ -294,6 +299,7 @@ namespace Galranix
 						}
 					} catch (Exception err) {
 						Interaction.MsgBox("Податокот моментално е врзан со други табели и податоци! ", MsgBoxStyle.OkOnly, "Грешка при извршување!");
+						con.Close();
 					}
 				}
 			}

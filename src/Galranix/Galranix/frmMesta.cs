@@ -142,6 +142,7 @@ namespace Galranix
 		{
 			txtKluc.Text = "";
 			txtIme.Text = "";
+			txtPtt.Text = "";
 			cbPasiven.Checked = false;
 		}
 
@@ -172,7 +173,8 @@ namespace Galranix
 		{
 			if (NovVnes == 1)
 			{
-				NovPodatok();
+				if (!NovPodatok())
+					return;
 				btnNov.Enabled = true;
 				gridBaza.Enabled = true;
 				NovVnes = 0;
@@ -221,7 +223,7 @@ namespace Galranix
 			}
 		}
 
-		private void NovPodatok()
+		private bool NovPodatok()
 		{
 			Pasiven = cbPasiven.Checked;
 
@@ -243,10 +245,13 @@ namespace Galranix
 				cmd.ExecuteNonQuery();
 				cnn.Close();
 				PopolniTabela();
+				return true;
 			}
 			catch (Exception)
 			{
 				Interaction.MsgBox("Шифрата веќе постои во базата! Пробајте повторно.", MsgBoxStyle.OkOnly, "Грешка при извршување!");
+				cnn.Close();
+				return false;
 			}
 		}
 
@@ -289,6 +294,7 @@ namespace Galranix
 				catch (Exception)
 				{
 					Interaction.MsgBox("Шифрата не трпи промени! Ако имате грешка во шифрата, избришете го податокот и внесете го како нов.", MsgBoxStyle.Critical, "Zenvinor - Грешка при извршување!");
+					cnn.Close();
 				}
 			}
 			catch (Exception)
@@ -337,6 +343,7 @@ namespace Galranix
 				catch (Exception)
 				{
 					Interaction.MsgBox("Податокот моментално е врзан со други табели и податоци! ", MsgBoxStyle.OkOnly, "Грешка при извршување!");
+					cnn.Close();
 				}
 			}
 		}
@@ -390,7 +397,7 @@ namespace Galranix
 
 			ReportDocument izvestaj = new ReportDocument();
 			izvestaj.Load(patekaIzvestaj);
-			izvestaj.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, "<db-user>", "<db-password>");
+			izvestaj.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, modKonekcija.UserBaza, modKonekcija.PassBaza);
 			izvestaj.VerifyDatabase();
 			izvestaj.SetDataSource(dataSet);
 

@@ -193,6 +193,8 @@ namespace Galranix
                 Interaction.MsgBox("Погрешни корисничко ID или лозинка", MsgBoxStyle.Information, "Пример Систем");
                 txtKorisnikID.Focus();
             }
+            SdrKorekcija.Close();
+            Konekcija.Close();
         }
 
         private void txtKorisnikLozinka_GotFocus(System.Object sender, System.EventArgs e)

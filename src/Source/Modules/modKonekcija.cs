@@ -16,8 +16,8 @@ namespace Galranix
         {
             Server = My.MySettingsProperty.Settings.Server;
             Baza = "Galranix_2014";
-            UserBaza = "sa";
-            PassBaza = "<password>";
+            UserBaza = My.MySettingsProperty.Settings.UserBaza;
+            PassBaza = My.MySettingsProperty.Settings.PassBaza;
             KonekcijaPrva = "Data Source=" + Server + ";Initial Catalog='" + Baza + "';User ID= '" + UserBaza + "'; Password='" + PassBaza + "'";
             KonekcijaGlavna = "Data Source=" + Server + ";Initial Catalog='" + Baza + "';User ID= '" + UserBaza + "'; Password='" + PassBaza + "'";
             KonekcijaPomosna = "Data Source=" + Server + ";Initial Catalog='" + Baza + "';User ID= '" + UserBaza + "'; Password='" + PassBaza + "'";

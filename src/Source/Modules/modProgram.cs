@@ -43,7 +43,7 @@ namespace Galranix
             CroatianInput = InputLanguage.CurrentInputLanguage;
             int Rabota = 1;
             int CountInsLang = InputLanguage.InstalledInputLanguages.Count - 1;
-                for (Rabota = 1; Rabota <= CountInsLang; Rabota++)
+                for (Rabota = 0; Rabota <= CountInsLang; Rabota++)
                 {
                     if (InputLanguage.InstalledInputLanguages[Rabota].LayoutName.Contains("Macedonian"))
                     {
@@ -142,7 +142,7 @@ namespace Galranix
             {
                 System.IO.StreamWriter fs;
                 fs = System.IO.File.AppendText(My.MySettingsProperty.Settings.PatekaProgram + "\\Log_" + Conversions.ToString(DateAndTime.Now.Year) + "_" + Conversions.ToString(DateAndTime.Now.Month) + ".log");
-                fs.WriteLine(novlog.ZapisiLinijaVoLogGreska(Conversions.ToDate(DateAndTime.Now.Date.ToLongDateString()), Conversions.ToString(KorisnikID), poraka, IPAdresa[2].ToString()));
+                fs.WriteLine(novlog.ZapisiLinijaVoLogGreska(Conversions.ToDate(DateAndTime.Now.Date.ToLongDateString()), Conversions.ToString(KorisnikID), poraka, Convert.ToString(IPAdresa.ElementAtOrDefault(2))));
                 fs.Close();
             }
             catch (Exception ex)
@@ -154,7 +154,7 @@ namespace Galranix
         {
             System.IO.StreamWriter fs;
             fs = System.IO.File.AppendText(My.MySettingsProperty.Settings.PatekaProgram + "\\LogGreski_" + Conversions.ToString(DateAndTime.Now.Year) + "_" + Conversions.ToString(DateAndTime.Now.Month) + ".log");
-            fs.WriteLine(novlog.ZapisiLinijaVoLogGreska(Conversions.ToDate(DateAndTime.Now.Date.ToLongDateString()), Conversions.ToString(KorisnikID), poraka, IPAdresa[2].ToString()));
+            fs.WriteLine(novlog.ZapisiLinijaVoLogGreska(Conversions.ToDate(DateAndTime.Now.Date.ToLongDateString()), Conversions.ToString(KorisnikID), poraka, Convert.ToString(IPAdresa.ElementAtOrDefault(2))));
             fs.Close();
         }
     }

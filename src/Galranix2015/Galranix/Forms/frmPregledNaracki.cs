@@ -427,6 +427,8 @@ namespace Galranix
 
         private void BrisiNaracka()
         {
+            if (gridBaza.CurrentRow == null)
+                return;
             zaNaracka = gridBaza.CurrentRow.Cells[0].Value.ToString();
             DialogResult Izbor;
             Izbor = default;
@@ -449,6 +451,8 @@ namespace Galranix
 
         private void btnPromeni_Click(object sender, EventArgs e)
         {
+            if (gridBaza.CurrentRow == null)
+                return;
             modProgram.PromenaZaNaracka = gridBaza.CurrentRow.Cells[0].Value.ToString();
             frmPromeniNaracki forma = My.MyProject.Forms.frmPromeniNaracki;
             forma.MdiParent = My.MyProject.Forms.frmGlavna;
@@ -497,7 +501,7 @@ namespace Galranix
                 throw new Exception("Unable to locate report file:" + "\r\n" + reportPath);
             var mReportDocument = new ReportDocument();
             mReportDocument.Load(reportPath);
-            mReportDocument.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, "sa", "<password>");
+            mReportDocument.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, modKonekcija.UserBaza, modKonekcija.PassBaza);
             mReportDocument.VerifyDatabase();
             mReportDocument.SetDataSource(mDataSet);
             My.MyProject.Forms.frmPecati.Text = "Прегледи";
@@ -530,7 +534,7 @@ namespace Galranix
                     throw new Exception("Unable to locate report file:" + "\r\n" + reportPath);
                 var mReportDocument = new ReportDocument();
                 mReportDocument.Load(reportPath);
-                mReportDocument.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, "sa", "<password>");
+                mReportDocument.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, modKonekcija.UserBaza, modKonekcija.PassBaza);
                 mReportDocument.VerifyDatabase();
                 mReportDocument.SetDataSource(mDataSet);
                 My.MyProject.Forms.frmPecati.Text = "Прегледи";
@@ -544,11 +548,14 @@ namespace Galranix
             }
             catch (Exception ex)
             {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
             }
         }
 
         private void ПлатенаToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (gridBaza.CurrentRow == null)
+                return;
             zaNaracka = gridBaza.CurrentRow.Cells[0].Value.ToString();
             SqlClient.SqlCommand SqlKMD;
             var SqlKonekcija = new SqlClient.SqlConnection();
@@ -566,6 +573,8 @@ namespace Galranix
 
         private void НеплатенаToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (gridBaza.CurrentRow == null)
+                return;
             zaNaracka = gridBaza.CurrentRow.Cells[0].Value.ToString();
             SqlClient.SqlCommand SqlKMD;
             var SqlKonekcija = new SqlClient.SqlConnection();

@@ -789,7 +789,7 @@ namespace Galranix {
 
             ReportDocument Da1CRreport = new ReportDocument();
             Da1CRreport.Load(reportPath);
-            Da1CRreport.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, "sa", "YOUR_DB_PASSWORD");
+            Da1CRreport.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, modKonekcija.UserBaza, modKonekcija.PassBaza);
             Da1CRreport.VerifyDatabase();
             Da1CRreport.SetDataSource(Da1Dataset1);
             My.MyProject.Forms.frmPecati.Text = "Прегледи";
