@@ -30,12 +30,12 @@ namespace Galranix.Tests
                 vlez.btnVlez.PerformClick();
                 Assert.Contains("Погрешни корисничко ID или лозинка", Ui.Poraki);
                 // Each attempt gives its connection back: three more need no new one.
-                object konekcii = Baza.Vrednost("SELECT COUNT(*) FROM pg_stat_activity WHERE datname = 'Galranix_2014'");
+                object konekcii = Baza.Vrednost("SELECT COUNT(*) FROM pg_stat_activity WHERE datname = 'Galranix_2014' AND backend_type = 'client backend'");
                 for (int i = 0; i < 3; i++)
                 {
                     vlez.btnVlez.PerformClick();
                 }
-                Assert.Equal(konekcii, Baza.Vrednost("SELECT COUNT(*) FROM pg_stat_activity WHERE datname = 'Galranix_2014'"));
+                Assert.Equal(konekcii, Baza.Vrednost("SELECT COUNT(*) FROM pg_stat_activity WHERE datname = 'Galranix_2014' AND backend_type = 'client backend'"));
                 Assert.True(vlez.Visible);
                 Assert.False(My.MyProject.Forms.frmGlavna.MGNaracki.Enabled);
             });
