@@ -354,8 +354,8 @@ namespace Galranix {
                 ProjectData.SetProjectError(ex);
                 Exception inner = ex;
                 Interaction.MsgBox("Шифрата веќе постои во базата! Пробајте повторно.", MsgBoxStyle.OkOnly, "Грешка при извршување!");
-                ProjectData.ClearProjectError();
                 connection.Close();
+                ProjectData.ClearProjectError();
                 return false;
             }
         }

@@ -253,7 +253,7 @@ namespace Galranix.Tests
             Naracki();
             Ui.Do(() =>
             {
-                // Nothing listed yet: the buttons and the menu do nothing.
+                // Nothing listed yet: delete, change and paid touch no order.
                 Ui.Glavna().MGPregledNaracki.PerformClick();
                 frmPregledNaracki prazen = My.MyProject.Forms.frmPregledNaracki;
                 prazen.btnBrisi.PerformClick();
