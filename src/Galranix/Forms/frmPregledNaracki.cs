@@ -29,7 +29,7 @@ namespace Galranix
         private double VkSODDV;
         private double Kapar;
         private double Ostanuva;
-        private double siteKOl;
+        private double SiteKol;
         private double SiteDDV;
         private double SiteKapar;
         private double SiteVkupnoSo;
@@ -49,13 +49,13 @@ namespace Galranix
             PopolniSifrarnikDelovniPartneri();
             txtDataOd.Value = Conversions.ToDate("01-01-" + Conversions.ToString(DateAndTime.Now.Year));
             txtDataDo.Value = DateAndTime.Now.Date;
-            siteKOl = 0;
+            SiteKol = 0;
             SiteDDV = 0;
             SiteKapar = 0;
             SiteVkupnoSo = 0;
             SiteVkupnoBez = 0;
             SiteOstanuva = 0;
-            txtvkKol.Text = Strings.Format(siteKOl, "#,#0.00");
+            txtvkKol.Text = Strings.Format(SiteKol, "#,#0.00");
             txtVkDDV.Text = Strings.Format(SiteDDV, "#,#0.00");
             txtVkKapar.Text = Strings.Format(SiteKapar, "#,#0.00");
             txtVkSo.Text = Strings.Format(SiteVkupnoSo, "#,#0.00");
@@ -112,7 +112,7 @@ namespace Galranix
         {
             BrisiPrint();
             int i = 1;
-            siteKOl = 0;
+            SiteKol = 0;
             SiteDDV = 0;
             SiteKapar = 0;
             SiteVkupnoSo = 0;
@@ -148,19 +148,19 @@ namespace Galranix
             SqlKomanda = new SqlClient.SqlCommand(sSSQL, SqlKonekcija);
             SqlClient.SqlDataReader SqlReader;
             SqlReader = SqlKomanda.ExecuteReader();
-            gridBaza.Columns.Add(Conversions.ToString(0), "Број на нарачка");
-            gridBaza.Columns.Add(Conversions.ToString(1), " ");
-            gridBaza.Columns.Add(Conversions.ToString(2), "Деловен партнер");
-            gridBaza.Columns.Add(Conversions.ToString(3), "Дата на нарачка");
-            gridBaza.Columns.Add(Conversions.ToString(4), "Рок");
-            gridBaza.Columns.Add(Conversions.ToString(5), "Доспева");
-            gridBaza.Columns.Add(Conversions.ToString(6), "Кол.");
-            gridBaza.Columns.Add(Conversions.ToString(7), "Износ без ДДВ");
-            gridBaza.Columns.Add(Conversions.ToString(8), "Вкупно ДДВ");
-            gridBaza.Columns.Add(Conversions.ToString(9), "Износ со ДДВ ");
-            gridBaza.Columns.Add(Conversions.ToString(10), "Капар");
-            gridBaza.Columns.Add(Conversions.ToString(11), "За плаќање");
-            gridBaza.Columns.Add(Conversions.ToString(12), "Платена");
+            gridBaza.Columns.Add("0", "Број на нарачка");
+            gridBaza.Columns.Add("1", " ");
+            gridBaza.Columns.Add("2", "Деловен партнер");
+            gridBaza.Columns.Add("3", "Дата на нарачка");
+            gridBaza.Columns.Add("4", "Рок");
+            gridBaza.Columns.Add("5", "Доспева");
+            gridBaza.Columns.Add("6", "Кол.");
+            gridBaza.Columns.Add("7", "Износ без ДДВ");
+            gridBaza.Columns.Add("8", "Вкупно ДДВ");
+            gridBaza.Columns.Add("9", "Износ со ДДВ ");
+            gridBaza.Columns.Add("10", "Капар");
+            gridBaza.Columns.Add("11", "За плаќање");
+            gridBaza.Columns.Add("12", "Платена");
             if (SqlReader.HasRows)
             {
                 while (SqlReader.Read())
@@ -194,25 +194,25 @@ namespace Galranix
                     }
 
                     gridBaza.Rows.Add(NarackaBroj, Conversions.ToString(DelPartner), KojDelPartner, Conversions.ToString(DataNaracka), Conversions.ToString(RokNaracka), Conversions.ToString(DataDospeva), Strings.Format(VkKol, "#,#0.00"), Strings.Format(VkBezDDV, "#,#0.00"), Strings.Format(VkDDV, "#,#0.00"), Strings.Format(VkSODDV, "#,#0.00"), Strings.Format(Kapar, "#,#0.00"), Strings.Format(Ostanuva, "#,#0.00"), PlatenSto);
-                    siteKOl = siteKOl + VkKol;
+                    SiteKol = SiteKol + VkKol;
                     SiteDDV = SiteDDV + VkDDV;
                     SiteKapar = SiteKapar + Kapar;
                     SiteVkupnoSo = SiteVkupnoSo + VkSODDV;
                     SiteVkupnoBez = SiteVkupnoBez + VkBezDDV;
                     SiteOstanuva = SiteOstanuva + Ostanuva;
-                    var SqlKomanda1 = new SqlClient.SqlConnection();
-                    var SqlKonekcija1 = new SqlClient.SqlCommand();
-                    SqlKomanda1.ConnectionString = modKonekcija.KonekcijaGlavna;
+                    var SqlKonekcija1 = new SqlClient.SqlConnection();
+                    var SqlKomanda1 = new SqlClient.SqlCommand();
+                    SqlKonekcija1.ConnectionString = modKonekcija.KonekcijaGlavna;
                     string sSSQL1 = "INSERT INTO dPrintSQL(prtsPrintKluc, prtsBrojac, prtsTxt1, prtsBroj1, prtsTxt2, prtsData1, prtsBroj2,  prtsData2,  prtsIznos1, prtsIznos2, prtsIznos3, prtsIznos4, prtsIznos5, prtsIznos6, prtsTxt3, prtsData3, prtsData4, prtsTxt4) values ( 1, " + Conversions.ToString(i) + ", @NarackaBroj, " + Conversions.ToString(DelPartner) + ", @KojDelPartner,'" + Strings.Format(DataNaracka, "MM/dd/yyyy") + "', " + Conversions.ToString(RokNaracka) + ", '" + Strings.Format(DataDospeva, "MM/dd/yyyy") + "','" + Conversion.Str(VkKol) + "', '" + Conversion.Str(VkBezDDV) + "', '" + Conversion.Str(VkDDV) + "', '" + Conversion.Str(VkSODDV) + "', '" + Conversion.Str(Kapar) + "', '" + Conversion.Str(Ostanuva) + "', '" + Conversions.ToString(Platena) + "', '" + Strings.Format(DataOd, "MM/dd/yyyy") + "', '" + Strings.Format(DataDo, "MM/dd/yyyy") + "', @DelPartnerTekst)";
-                    SqlKonekcija1.CommandText = sSSQL1;
-                    SqlKonekcija1.Connection = SqlKomanda1;
-                    SqlKomanda1.Open();
-                    SqlKonekcija1 = new SqlClient.SqlCommand(sSSQL1, SqlKomanda1);
-                    SqlKonekcija1.Parameters.AddWithValue("@NarackaBroj", (object)NarackaBroj ?? DBNull.Value);
-                    SqlKonekcija1.Parameters.AddWithValue("@KojDelPartner", (object)KojDelPartner ?? DBNull.Value);
-                    SqlKonekcija1.Parameters.AddWithValue("@DelPartnerTekst", (object)cmbDelPartner.Text ?? DBNull.Value);
-                    SqlKonekcija1.ExecuteNonQuery();
-                    SqlKomanda1.Close();
+                    SqlKomanda1.CommandText = sSSQL1;
+                    SqlKomanda1.Connection = SqlKonekcija1;
+                    SqlKonekcija1.Open();
+                    SqlKomanda1 = new SqlClient.SqlCommand(sSSQL1, SqlKonekcija1);
+                    SqlKomanda1.Parameters.AddWithValue("@NarackaBroj", (object)NarackaBroj ?? DBNull.Value);
+                    SqlKomanda1.Parameters.AddWithValue("@KojDelPartner", (object)KojDelPartner ?? DBNull.Value);
+                    SqlKomanda1.Parameters.AddWithValue("@DelPartnerTekst", (object)cmbDelPartner.Text ?? DBNull.Value);
+                    SqlKomanda1.ExecuteNonQuery();
+                    SqlKonekcija1.Close();
                     i += 1;
                 }
             }
@@ -220,27 +220,25 @@ namespace Galranix
             // Mono adds a row before its values, so the first row's selection finds no order: show its lines now.
             gridBaza_SelectionChanged(gridBaza, EventArgs.Empty);
             SqlKonekcija.Close();
-            var withBlock = gridBaza;
-            withBlock.RowHeadersWidth = 25;
-            withBlock.Columns[0].Width = 80;
-            withBlock.Columns[1].Width = 30;
-            withBlock.Columns[2].Width = 100;
-            withBlock.Columns[3].Width = 80;
-            withBlock.Columns[4].Width = 50;
-            withBlock.Columns[5].Width = 80;
-            withBlock.Columns[6].Width = 50;
-            withBlock.Columns[7].Width = 80;
-            withBlock.Columns[7].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            withBlock.Columns[8].Width = 80;
-            withBlock.Columns[8].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            withBlock.Columns[9].Width = 90;
-            withBlock.Columns[9].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            withBlock.Columns[10].Width = 80;
-            withBlock.Columns[10].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            withBlock.Columns[11].Width = 90;
-            withBlock.Columns[11].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            withBlock = null;
-            txtvkKol.Text = Strings.Format(siteKOl, "#,#0.00");
+            gridBaza.RowHeadersWidth = 25;
+            gridBaza.Columns[0].Width = 80;
+            gridBaza.Columns[1].Width = 30;
+            gridBaza.Columns[2].Width = 100;
+            gridBaza.Columns[3].Width = 80;
+            gridBaza.Columns[4].Width = 50;
+            gridBaza.Columns[5].Width = 80;
+            gridBaza.Columns[6].Width = 50;
+            gridBaza.Columns[7].Width = 80;
+            gridBaza.Columns[7].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            gridBaza.Columns[8].Width = 80;
+            gridBaza.Columns[8].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            gridBaza.Columns[9].Width = 90;
+            gridBaza.Columns[9].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            gridBaza.Columns[10].Width = 80;
+            gridBaza.Columns[10].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            gridBaza.Columns[11].Width = 90;
+            gridBaza.Columns[11].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            txtvkKol.Text = Strings.Format(SiteKol, "#,#0.00");
             txtVkDDV.Text = Strings.Format(SiteDDV, "#,#0.00");
             txtVkKapar.Text = Strings.Format(SiteKapar, "#,#0.00");
             txtVkSo.Text = Strings.Format(SiteVkupnoSo, "#,#0.00");
@@ -430,9 +428,7 @@ namespace Galranix
             if (gridBaza.CurrentRow == null)
                 return;
             zaNaracka = gridBaza.CurrentRow.Cells[0].Value.ToString();
-            DialogResult Izbor;
-            Izbor = default;
-            Izbor = (DialogResult)Interaction.MsgBox("Дали сте сигурни дека сакате да го избришете селектираниот рекорд?", MsgBoxStyle.YesNo, "Бришење на рекорд од базата");
+            DialogResult Izbor = (DialogResult)Interaction.MsgBox("Дали сте сигурни дека сакате да го избришете селектираниот рекорд?", MsgBoxStyle.YesNo, "Бришење на рекорд од базата");
             if (Izbor == DialogResult.Yes)
             {
                 SqlClient.SqlCommand SqlKMD;
@@ -459,7 +455,6 @@ namespace Galranix
             forma.WindowState = FormWindowState.Normal;
             forma.StartPosition = FormStartPosition.CenterScreen;
             forma.Show();
-            forma = null;
         }
 
         private void btnPecatiPregled_Click(object sender, EventArgs e)
