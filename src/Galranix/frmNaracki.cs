@@ -140,11 +140,11 @@ namespace Galranix
 			
 			SqlDataReader reader;
 			
-			string insert = "SELECT artKluc, artTarifa, artEdm, ddvKluc, ddvTarifa, artProdCena, artProdCenaPartner FROM dArtikli, dDDVTarifi WHERE artTarifa= DDVKluc AND artKluc = " + Conversions.ToInteger(cmbArtikli.SelectedValue) + "";
-      cmd.CommandText = insert;
+			string sql = "SELECT artKluc, artTarifa, artEdm, ddvKluc, ddvTarifa, artProdCena, artProdCenaPartner FROM dArtikli, dDDVTarifi WHERE artTarifa= DDVKluc AND artKluc = " + Conversions.ToInteger(cmbArtikli.SelectedValue) + "";
+      cmd.CommandText = sql;
 			cmd.Connection = con;
 			con.Open();
-			cmd = new SqlCommand(insert, con);
+			cmd = new SqlCommand(sql, con);
 			reader = cmd.ExecuteReader();
 			
 			if (reader.HasRows) {
@@ -184,11 +184,11 @@ namespace Galranix
 				con.ConnectionString = modKonekcija.KonekcijaGlavna;
 				
 				SqlDataReader reader;
-				string insert = "SELECT Max(narStavka) FROM dNaracki WHERE narKluc = @Broj";
-				cmd.CommandText = insert;
+				string sql = "SELECT Max(narStavka) FROM dNaracki WHERE narKluc = @Broj";
+				cmd.CommandText = sql;
 				cmd.Connection = con;
 				con.Open();
-				cmd = new SqlCommand(insert, con);
+				cmd = new SqlCommand(sql, con);
 				cmd.Parameters.AddWithValue("@Broj", txtBrojNaracka.Text);
 				reader = cmd.ExecuteReader();
 				
@@ -202,7 +202,7 @@ namespace Galranix
 						txtKluc.Text = Conversions.ToString(Maks + 1);
 					}
 				} else {
-					txtKluc.Text = Conversions.ToString(1);
+					txtKluc.Text = "1";
 				}
 				
 				con.Close();
@@ -288,7 +288,7 @@ namespace Galranix
 				cmbDelPartner.SelectedValue = 0;
 				txtDataDo.Value = DateAndTime.Now.Date;
 				txtDataOd.Value = DateAndTime.Now.Date;
-        txtRok.Text = Conversions.ToString(0);
+        txtRok.Text = "0";
 				
 				gbGeneralii.Enabled = true;
 				gbVnes.Enabled = false;
@@ -302,7 +302,7 @@ namespace Galranix
 				
 				gridBaza.DataSource = null;
 				
-				txtKolicina.Text = Conversions.ToString(0);
+				txtKolicina.Text = "0";
 				txtDDV.Text = Strings.Format(0, "#,#0.00");
 				txtIznosSoDDV.Text = Strings.Format(0, "#,#0.00");
 				txtvbez.Text = Strings.Format(0, "#,#0.00");
@@ -333,9 +333,9 @@ namespace Galranix
 			BindingSource bs = new BindingSource();
 			
 			DataSet ds;
-			string insert;
-			insert = "SELECT narStavka, narArtikal, artKluc, artIme, narEdm, narKol, narCenaBez, narDDV, narCenaSo, narVkupnoBez, narVkupnoDDV, narVkupno FROM dNaracki, dArtikli WHERE narArtikal = artKluc AND narKluc =@Broj ";
-			da = new SqlDataAdapter(insert, con2);
+			string sql;
+			sql = "SELECT narStavka, narArtikal, artKluc, artIme, narEdm, narKol, narCenaBez, narDDV, narCenaSo, narVkupnoBez, narVkupnoDDV, narVkupno FROM dNaracki, dArtikli WHERE narArtikal = artKluc AND narKluc =@Broj ";
+			da = new SqlDataAdapter(sql, con2);
 			da.SelectCommand.Parameters.AddWithValue("@Broj", txtBrojNaracka.Text);
 			ds = new DataSet();
 			
@@ -415,11 +415,11 @@ namespace Galranix
 			con.ConnectionString = modKonekcija.KonekcijaGlavna;
 			
 			SqlDataReader reader;
-			string insert = "SELECT narKluc, narDelovenPartner, narDataNaracka, narRok, narDataDospeva, narCeniDDV, narKapar  FROM dNaracki WHERE narKluc=@Broj";
-			cmd.CommandText = insert;
+			string sql = "SELECT narKluc, narDelovenPartner, narDataNaracka, narRok, narDataDospeva, narCeniDDV, narKapar  FROM dNaracki WHERE narKluc=@Broj";
+			cmd.CommandText = sql;
 			cmd.Connection = con;
 			con.Open();
-			cmd = new SqlCommand(insert, con);
+			cmd = new SqlCommand(sql, con);
 			cmd.Parameters.AddWithValue("@Broj", txtBrojNaracka.Text);
 			reader = cmd.ExecuteReader();
 			
@@ -448,7 +448,7 @@ namespace Galranix
 					MaksBrojce();
 					cmbArtikli.Focus();
 					
-					txtKolicina.Text = Conversions.ToString(0);
+					txtKolicina.Text = "0";
 					txtDDV.Text = Strings.Format(0, "#,#0.00");
 					txtIznosSoDDV.Text = Strings.Format(0, "#,#0.00");
 					txtVkupno.Text = Strings.Format(0, "#,#0.00");
@@ -551,7 +551,7 @@ namespace Galranix
 		
 		private void ZapisiStavka()
 		{
-			if (Conversions.ToInteger(cmbArtikli.SelectedValue) == 0 | txtKolicina.Text == "" | txtIznosBezDDV.Text == "" | txtDDV.Text == "" | txtIznosSoDDV.Text == "" | txtVkupno.Text == "" | txtKolicina.Text == Conversions.ToString(0) | txtIznosBezDDV.Text == Conversions.ToString(0) | txtDDV.Text == Conversions.ToString(0) | txtIznosSoDDV.Text == Conversions.ToString(0) | txtVkupno.Text == Conversions.ToString(0)) {
+			if (Conversions.ToInteger(cmbArtikli.SelectedValue) == 0 | txtKolicina.Text == "" | txtIznosBezDDV.Text == "" | txtDDV.Text == "" | txtIznosSoDDV.Text == "" | txtVkupno.Text == "" | txtKolicina.Text == "0" | txtIznosBezDDV.Text == "0" | txtDDV.Text == "0" | txtIznosSoDDV.Text == "0" | txtVkupno.Text == "0") {
 				return;
 			}
 			
@@ -564,11 +564,11 @@ namespace Galranix
 			SqlConnection con = new SqlConnection();
 			cmd = new SqlCommand();
 			con.ConnectionString = modKonekcija.KonekcijaGlavna;
-			string insert = "INSERT INTO dNaracki(narKluc, narDelovenPartner, narDataNaracka, narDataDospeva, narRok, narCeniDDV, narStavka, narArtikal, narEdm, narKol, narCenaBez, narDdv, narCenaSo, narVkupno, narKapar, narPlatena, narVkupnoBez, narVkupnoDDV) VALUES (@Broj,'" + Conversions.ToString(Conversions.ToInteger(cmbDelPartner.SelectedValue)) + "', @DataOd, @DataDo, @Rok, '" + Conversions.ToString(cbDDV.Checked) + "', " + Conversions.ToString(Conversions.ToInteger(txtKluc.Text)) + ", @Artikal, @Edm, " + Conversion.Str(txtKolicina.Text) + ", " + Conversion.Str(txtIznosBezDDV.Text) + ", " + Conversion.Str(txtDDV.Text) + ", " + Conversion.Str(txtIznosSoDDV.Text) + "," + Conversion.Str(txtVkupno.Text) + ", " + Conversion.Str(Kapar) + ", 'FALSE', " + Conversion.Str(VkupnoBezDDV) + ", " + Conversion.Str(VkupnoDDV) + ")";
-			cmd.CommandText = insert;
+			string sql = "INSERT INTO dNaracki(narKluc, narDelovenPartner, narDataNaracka, narDataDospeva, narRok, narCeniDDV, narStavka, narArtikal, narEdm, narKol, narCenaBez, narDdv, narCenaSo, narVkupno, narKapar, narPlatena, narVkupnoBez, narVkupnoDDV) VALUES (@Broj,'" + Conversions.ToString(Conversions.ToInteger(cmbDelPartner.SelectedValue)) + "', @DataOd, @DataDo, @Rok, '" + Conversions.ToString(cbDDV.Checked) + "', " + Conversions.ToString(Conversions.ToInteger(txtKluc.Text)) + ", @Artikal, @Edm, " + Conversion.Str(txtKolicina.Text) + ", " + Conversion.Str(txtIznosBezDDV.Text) + ", " + Conversion.Str(txtDDV.Text) + ", " + Conversion.Str(txtIznosSoDDV.Text) + "," + Conversion.Str(txtVkupno.Text) + ", " + Conversion.Str(Kapar) + ", 'FALSE', " + Conversion.Str(VkupnoBezDDV) + ", " + Conversion.Str(VkupnoDDV) + ")";
+			cmd.CommandText = sql;
 			cmd.Connection = con;
 			con.Open();
-			cmd = new SqlCommand(insert, con);
+			cmd = new SqlCommand(sql, con);
 			cmd.Parameters.AddWithValue("@Broj", txtBrojNaracka.Text);
 			cmd.Parameters.AddWithValue("@Rok", txtRok.Text);
 			cmd.Parameters.AddWithValue("@DataOd", DataOd.Date);
@@ -583,7 +583,7 @@ namespace Galranix
 			cmbArtikli.SelectedValue = 1;
 			PopolniArtikal();
 			ProdaznaCenaMemorija = 0;
-			txtKolicina.Text = Conversions.ToString(0);
+			txtKolicina.Text = "0";
 			txtDDV.Text = Strings.Format(0, "#,#0.00");
 			txtIznosSoDDV.Text = Strings.Format(0, "#,#0.00");
 			txtVkupno.Text = Strings.Format(0, "#,#0.00");
@@ -591,7 +591,7 @@ namespace Galranix
 		
 		private void PromeniStavka()
 		{
-			if (Conversions.ToInteger(cmbArtikli.SelectedValue) == 0 | txtKolicina.Text == "" | txtIznosBezDDV.Text == "" | txtDDV.Text == "" | txtIznosSoDDV.Text == "" | txtVkupno.Text == "" | txtKolicina.Text == Conversions.ToString(0) | txtIznosBezDDV.Text == Conversions.ToString(0) | txtDDV.Text == Conversions.ToString(0) | txtIznosSoDDV.Text == Conversions.ToString(0) | txtVkupno.Text == Conversions.ToString(0)) {
+			if (Conversions.ToInteger(cmbArtikli.SelectedValue) == 0 | txtKolicina.Text == "" | txtIznosBezDDV.Text == "" | txtDDV.Text == "" | txtIznosSoDDV.Text == "" | txtVkupno.Text == "" | txtKolicina.Text == "0" | txtIznosBezDDV.Text == "0" | txtDDV.Text == "0" | txtIznosSoDDV.Text == "0" | txtVkupno.Text == "0") {
 				return;
 			}
 			
@@ -605,11 +605,11 @@ namespace Galranix
 			cmd = new SqlCommand();
 			con.ConnectionString = modKonekcija.KonekcijaGlavna;
 			
-			string insert = "UPDATE dNaracki SET narKluc = @Broj,  narDelovenPartner = '" + Conversions.ToString(Conversions.ToInteger(cmbDelPartner.SelectedValue)) + "', narDataNaracka = @DataOd, narDataDospeva = @DataDo, narRok = @Rok, narCeniDDV = '" + Conversions.ToString(cbDDV.Checked) + "', narStavka = " + Conversions.ToString(Conversions.ToInteger(txtKluc.Text)) + ", narArtikal = @Artikal, narEdm = @Edm, narKol = " + Conversion.Str(txtKolicina.Text) + ", narCenaBez = " + Conversion.Str(txtIznosBezDDV.Text) + ", narDdv = " + Conversion.Str(txtDDV.Text) + ", narCenaSo = " + Conversion.Str(txtIznosSoDDV.Text) + ", narVkupno = " + Conversion.Str(txtVkupno.Text) + ",  narVkupnoBez = " + Conversion.Str(VkupnoBezDDV) + ",  narVkupnoDDV = " + Conversion.Str(VkupnoDDV) + "  WHERE narKluc = @Broj AND narStavka = " + Conversions.ToString(StaraStavka) + " ";
-			cmd.CommandText = insert;
+			string sql = "UPDATE dNaracki SET narKluc = @Broj,  narDelovenPartner = '" + Conversions.ToString(Conversions.ToInteger(cmbDelPartner.SelectedValue)) + "', narDataNaracka = @DataOd, narDataDospeva = @DataDo, narRok = @Rok, narCeniDDV = '" + Conversions.ToString(cbDDV.Checked) + "', narStavka = " + Conversions.ToString(Conversions.ToInteger(txtKluc.Text)) + ", narArtikal = @Artikal, narEdm = @Edm, narKol = " + Conversion.Str(txtKolicina.Text) + ", narCenaBez = " + Conversion.Str(txtIznosBezDDV.Text) + ", narDdv = " + Conversion.Str(txtDDV.Text) + ", narCenaSo = " + Conversion.Str(txtIznosSoDDV.Text) + ", narVkupno = " + Conversion.Str(txtVkupno.Text) + ",  narVkupnoBez = " + Conversion.Str(VkupnoBezDDV) + ",  narVkupnoDDV = " + Conversion.Str(VkupnoDDV) + "  WHERE narKluc = @Broj AND narStavka = " + Conversions.ToString(StaraStavka) + " ";
+			cmd.CommandText = sql;
 			cmd.Connection = con;
 			con.Open();
-			cmd = new SqlCommand(insert, con);
+			cmd = new SqlCommand(sql, con);
 			cmd.Parameters.AddWithValue("@Broj", txtBrojNaracka.Text);
 			cmd.Parameters.AddWithValue("@Rok", txtRok.Text);
 			cmd.Parameters.AddWithValue("@DataOd", DataOd.Date);
@@ -625,7 +625,7 @@ namespace Galranix
 			cmbArtikli.SelectedValue = 1;
 			PopolniArtikal();
 			ProdaznaCenaMemorija = 0;
-			txtKolicina.Text = Conversions.ToString(0);
+			txtKolicina.Text = "0";
 			txtDDV.Text = Strings.Format(0, "#,#0.00");
 			txtIznosSoDDV.Text = Strings.Format(0, "#,#0.00");
 			txtVkupno.Text = Strings.Format(0, "#,#0.00");
@@ -636,7 +636,7 @@ namespace Galranix
 		private void BrisiStavka()
 		{
 			MsgBoxResult pras;
-			pras = (MsgBoxResult)Interaction.MsgBox(" Бришење на одбраната ставка" + "\r\n" + "Дали сте сигурни дека сакате да продолжите?", MsgBoxStyle.YesNo, "Pelvovex-Бришење податок од база");
+			pras = Interaction.MsgBox(" Бришење на одбраната ставка" + "\r\n" + "Дали сте сигурни дека сакате да продолжите?", MsgBoxStyle.YesNo, "Pelvovex-Бришење податок од база");
 			
 			if (pras == MsgBoxResult.Yes) {
 				try {
@@ -645,11 +645,11 @@ namespace Galranix
 					SqlConnection con = new SqlConnection();
 					cmd = new SqlCommand();
 					con.ConnectionString = modKonekcija.KonekcijaGlavna;
-					string insert = "DELETE FROM dNaracki WHERE narKluc = @Broj AND narStavka = " + Conversions.ToString(RedenBroj);
-					cmd.CommandText = insert;
+					string sql = "DELETE FROM dNaracki WHERE narKluc = @Broj AND narStavka = " + Conversions.ToString(RedenBroj);
+					cmd.CommandText = sql;
 					cmd.Connection = con;
 					con.Open();
-					cmd = new SqlCommand(insert, con);
+					cmd = new SqlCommand(sql, con);
 					cmd.Parameters.AddWithValue("@Broj", txtBrojNaracka.Text);
 					cmd.ExecuteNonQuery();
 					
@@ -670,11 +670,11 @@ namespace Galranix
 			int Stavka = Conversions.ToInteger(gridBaza.CurrentRow.Cells[0].Value.ToString());
 			cmd = new SqlCommand();
 			con.ConnectionString = modKonekcija.KonekcijaGlavna;
-			string insert = "SELECT narArtikal, narEdm, narKol, narCenaBez, narDDV, narCenaSo, narVkupno FROM dNaracki WHERE narKluc = @Broj AND narStavka = " + Conversions.ToString(Stavka);
-			cmd.CommandText = insert;
+			string sql = "SELECT narArtikal, narEdm, narKol, narCenaBez, narDDV, narCenaSo, narVkupno FROM dNaracki WHERE narKluc = @Broj AND narStavka = " + Conversions.ToString(Stavka);
+			cmd.CommandText = sql;
 			cmd.Connection = con;
 			con.Open();
-			cmd = new SqlCommand(insert, con);
+			cmd = new SqlCommand(sql, con);
 			cmd.Parameters.AddWithValue("@Broj", txtBrojNaracka.Text);
 			reader = cmd.ExecuteReader();
 			
@@ -750,11 +750,11 @@ namespace Galranix
 			con.ConnectionString = modKonekcija.KonekcijaGlavna;
 			
 			SqlDataReader reader;
-			string insert = "SELECT dpPovlastenaCena FROM dDelovniPartneri WHERE dpKluc =" + Conversions.ToString(Conversions.ToInteger(cmbDelPartner.SelectedValue)) + "";
-			cmd.CommandText = insert;
+			string sql = "SELECT dpPovlastenaCena FROM dDelovniPartneri WHERE dpKluc =" + Conversions.ToString(Conversions.ToInteger(cmbDelPartner.SelectedValue)) + "";
+			cmd.CommandText = sql;
 			cmd.Connection = con;
 			con.Open();
-			cmd = new SqlCommand(insert, con);
+			cmd = new SqlCommand(sql, con);
 			reader = cmd.ExecuteReader();
 
 			if (reader.HasRows) {
@@ -767,7 +767,7 @@ namespace Galranix
 					}
 				}
 			} else {
-				txtKluc.Text = Conversions.ToString(1);
+				txtKluc.Text = "1";
 			}
 			con.Close();
 		}
@@ -779,7 +779,7 @@ namespace Galranix
 			MaksBrojce();
 			cmbArtikli.Focus();
 			
-			txtKolicina.Text = Conversions.ToString(0);
+			txtKolicina.Text = "0";
 			txtDDV.Text = Strings.Format(0, "#,#0.00");
 			txtIznosSoDDV.Text = Strings.Format(0, "#,#0.00");
 			txtVkupno.Text = Strings.Format(0, "#,#0.00");
@@ -805,9 +805,9 @@ namespace Galranix
 			SqlCommand cmd;
 			SqlConnection con = new SqlConnection();
 			cmd = new SqlCommand();
-			string insert = "UPDATE dNaracki SET narKapar = '" + Conversion.Str(Kapar) + "' WHERE narKluc = @Broj";
+			string sql = "UPDATE dNaracki SET narKapar = '" + Conversion.Str(Kapar) + "' WHERE narKluc = @Broj";
 			con.ConnectionString = modKonekcija.KonekcijaGlavna;
-			cmd.CommandText = insert;
+			cmd.CommandText = sql;
 			cmd.Connection = con;
 			cmd.Parameters.AddWithValue("@Broj", txtBrojNaracka.Text);
 			con.Open();
@@ -854,11 +854,11 @@ namespace Galranix
             con.ConnectionString = modKonekcija.KonekcijaGlavna;
             SqlDataReader reader;
 
-            string insert = "SELECT SUM(narKol) from dNaracki WHERE narKluc = @Broj";
-            cmd.CommandText = insert;
+            string sql = "SELECT SUM(narKol) from dNaracki WHERE narKluc = @Broj";
+            cmd.CommandText = sql;
             cmd.Connection = con;
             con.Open();
-            cmd = new SqlCommand(insert, con);
+            cmd = new SqlCommand(sql, con);
             cmd.Parameters.AddWithValue("@Broj", this.txtBrojNaracka.Text);
             reader = cmd.ExecuteReader();
 
@@ -889,11 +889,11 @@ namespace Galranix
           con.ConnectionString = modKonekcija.KonekcijaGlavna;
           SqlDataReader reader;
 
-          string insert = "SELECT SUM(narVkupnoBez) from dNaracki WHERE narKluc = @Broj";
-          cmd.CommandText = insert;
+          string sql = "SELECT SUM(narVkupnoBez) from dNaracki WHERE narKluc = @Broj";
+          cmd.CommandText = sql;
           cmd.Connection = con;
           con.Open();
-          cmd = new SqlCommand(insert, con);
+          cmd = new SqlCommand(sql, con);
           cmd.Parameters.AddWithValue("@Broj", this.txtBrojNaracka.Text);
           reader = cmd.ExecuteReader();
 
@@ -924,11 +924,11 @@ namespace Galranix
             con.ConnectionString = modKonekcija.KonekcijaGlavna;
             SqlDataReader reader;
 
-            string insert = "SELECT SUM(narVkupnoDDV) from dNaracki WHERE narKluc = @Broj";
-            cmd.CommandText = insert;
+            string sql = "SELECT SUM(narVkupnoDDV) from dNaracki WHERE narKluc = @Broj";
+            cmd.CommandText = sql;
             cmd.Connection = con;
             con.Open();
-            cmd = new SqlCommand(insert, con);
+            cmd = new SqlCommand(sql, con);
             cmd.Parameters.AddWithValue("@Broj", this.txtBrojNaracka.Text);
             reader = cmd.ExecuteReader();
 
@@ -959,11 +959,11 @@ namespace Galranix
             con.ConnectionString = modKonekcija.KonekcijaGlavna;
             SqlDataReader reader;
 
-            string insert = "SELECT SUM(narVkupno) from dNaracki WHERE narKluc = @Broj";
-            cmd.CommandText = insert;
+            string sql = "SELECT SUM(narVkupno) from dNaracki WHERE narKluc = @Broj";
+            cmd.CommandText = sql;
             cmd.Connection = con;
             con.Open();
-            cmd = new SqlCommand(insert, con);
+            cmd = new SqlCommand(sql, con);
             cmd.Parameters.AddWithValue("@Broj", this.txtBrojNaracka.Text);
             reader = cmd.ExecuteReader();
 
