@@ -30,19 +30,14 @@ namespace Galranix
             cmd.ExecuteNonQuery();
             Konekcija.Close();
 
-            {
-                var withBlock = My.MyProject.Forms.frmIzborGodina;
-                withBlock.MdiParent = My.MyProject.Forms.frmGlavna;
-                withBlock.WindowState = FormWindowState.Normal;
-                withBlock.StartPosition = FormStartPosition.CenterScreen;
-                withBlock.Show();
-            }
+            frmIzborGodina izborGodina = My.MyProject.Forms.frmIzborGodina;
+            izborGodina.MdiParent = My.MyProject.Forms.frmGlavna;
+            izborGodina.WindowState = FormWindowState.Normal;
+            izborGodina.StartPosition = FormStartPosition.CenterScreen;
+            izborGodina.Show();
 
-            {
-                var withBlock1 = My.MyProject.Forms.frmGlavna;
-                withBlock1.MGPodesuvanja.Enabled = true;
-                withBlock1.MDKorisnik.Text = modProgram.KorisnikIme + " " + modProgram.KorisnikPrezime;
-            }
+            My.MyProject.Forms.frmGlavna.MGPodesuvanja.Enabled = true;
+            My.MyProject.Forms.frmGlavna.MDKorisnik.Text = modProgram.KorisnikIme + " " + modProgram.KorisnikPrezime;
             Close();
         }
     }

@@ -28,20 +28,13 @@ namespace Galranix
             glavnaForma.MGNaracki.Enabled = false;
             glavnaForma.MGSifrarnici.Enabled = false;
             glavnaForma.MGPodesuvanja.Enabled = false;
-            glavnaForma = null;
 
-            {
-                var withBlock = Galranix.My.MySettingsProperty.Settings;
-                PamtiKor = withBlock.PamtiID;
-            }
+            PamtiKor = Galranix.My.MySettingsProperty.Settings.PamtiID;
             if (PamtiKor)
             {
                 cbPamtiKorisnik.Checked = PamtiKor;
-                {
-                    var withBlock1 = Galranix.My.MySettingsProperty.Settings;
-                    txtKorisnikID.Text = withBlock1.ZapamtenoID;
-                    txtKorisnikLozinka.Focus();
-                }
+                txtKorisnikID.Text = Galranix.My.MySettingsProperty.Settings.ZapamtenoID;
+                txtKorisnikLozinka.Focus();
             }
             else
             {
@@ -89,11 +82,7 @@ namespace Galranix
 
         private void Vlez()
         {
-            string getSetting = null;
-
-            object korisnikID = txtKorisnikID.Text;
-            object lozinka = txtKorisnikLozinka.Text;
-            getSetting = "";
+            string vnesenaLozinka = "";
             SqlConnection Konekcija = new SqlConnection();
             SqlCommand CmdKor = new SqlCommand();
             Konekcija.ConnectionString = modKonekcija.KonekcijaGlavna;
@@ -106,9 +95,9 @@ namespace Galranix
 
             Konekcija.Open();
 
-            SqlDataReader SdrKorekcija = CmdKor.ExecuteReader();
+            SqlDataReader SdrVlez = CmdKor.ExecuteReader();
 
-            if (SdrKorekcija.HasRows)
+            if (SdrVlez.HasRows)
             {
                 SqlCommand CmdSpisok;
                 SqlConnection KonekcijaSpisok = new SqlConnection();
@@ -135,55 +124,42 @@ namespace Galranix
                     }
                 }
                 KonekcijaSpisok.Close();
-                getSetting = txtKorisnikLozinka.Text;
+                vnesenaLozinka = txtKorisnikLozinka.Text;
                 if (cbPamtiKorisnik.Checked == true)
                 {
-                    {
-                        var withBlock = Galranix.My.MySettingsProperty.Settings;
-                        withBlock.ZapamtenoID = txtKorisnikID.Text;
-                        withBlock.PamtiID = true;
-                        withBlock.Save();
-                    }
+                    Galranix.My.MySettingsProperty.Settings.ZapamtenoID = txtKorisnikID.Text;
+                    Galranix.My.MySettingsProperty.Settings.PamtiID = true;
+                    Galranix.My.MySettingsProperty.Settings.Save();
                 }
                 else
                 {
-                    {
-                        var withBlock1 = Galranix.My.MySettingsProperty.Settings;
-                        withBlock1.ZapamtenoID = "";
-                        withBlock1.PamtiID = false;
-                        withBlock1.Save();
-                    }
+                    Galranix.My.MySettingsProperty.Settings.ZapamtenoID = "";
+                    Galranix.My.MySettingsProperty.Settings.PamtiID = false;
+                    Galranix.My.MySettingsProperty.Settings.Save();
                 }
 
                 Galranix.My.MyProject.Forms.frmGlavna.MeniGore.Enabled = true;
                 Galranix.My.MyProject.Forms.frmGlavna.MeniDole.Enabled = true;
 
-                if (Operators.CompareString(getSetting, "1234", false) != 0)
+                if (Operators.CompareString(vnesenaLozinka, "1234", false) != 0)
                 {
-                    {
-                        var withBlock2 = Galranix.My.MyProject.Forms.frmIzborGodina;
-                        withBlock2.MdiParent = Galranix.My.MyProject.Forms.frmGlavna;
-                        withBlock2.WindowState = FormWindowState.Normal;
-                        withBlock2.StartPosition = FormStartPosition.CenterScreen;
-                        withBlock2.Show();
-                    }
+                    frmIzborGodina izborGodina = Galranix.My.MyProject.Forms.frmIzborGodina;
+                    izborGodina.MdiParent = Galranix.My.MyProject.Forms.frmGlavna;
+                    izborGodina.WindowState = FormWindowState.Normal;
+                    izborGodina.StartPosition = FormStartPosition.CenterScreen;
+                    izborGodina.Show();
 
-                    {
-                        var withBlock3 = Galranix.My.MyProject.Forms.frmGlavna;
-                        withBlock3.MGPodesuvanja.Enabled = true;
-                        withBlock3.MDKorisnik.Text = modProgram.KorisnikIme + " " + modProgram.KorisnikPrezime;
-                    }
+                    Galranix.My.MyProject.Forms.frmGlavna.MGPodesuvanja.Enabled = true;
+                    Galranix.My.MyProject.Forms.frmGlavna.MDKorisnik.Text = modProgram.KorisnikIme + " " + modProgram.KorisnikPrezime;
                     Close();
                 }
                 else
                 {
-                    {
-                        var withBlock4 = Galranix.My.MyProject.Forms.frmPromeniLozinka;
-                        withBlock4.MdiParent = Galranix.My.MyProject.Forms.frmGlavna;
-                        withBlock4.WindowState = FormWindowState.Normal;
-                        withBlock4.StartPosition = FormStartPosition.CenterScreen;
-                        withBlock4.Show();
-                    }
+                    frmPromeniLozinka promeniLozinka = Galranix.My.MyProject.Forms.frmPromeniLozinka;
+                    promeniLozinka.MdiParent = Galranix.My.MyProject.Forms.frmGlavna;
+                    promeniLozinka.WindowState = FormWindowState.Normal;
+                    promeniLozinka.StartPosition = FormStartPosition.CenterScreen;
+                    promeniLozinka.Show();
                     Close();
                 }
             }
@@ -193,7 +169,7 @@ namespace Galranix
                 Interaction.MsgBox("Погрешни корисничко ID или лозинка", MsgBoxStyle.Information, "Пример Систем");
                 txtKorisnikID.Focus();
             }
-            SdrKorekcija.Close();
+            SdrVlez.Close();
             Konekcija.Close();
         }
 
