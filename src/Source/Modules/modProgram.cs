@@ -41,59 +41,58 @@ namespace Galranix
             MacedonianInput = InputLanguage.CurrentInputLanguage;
             EnglishInput = InputLanguage.CurrentInputLanguage;
             CroatianInput = InputLanguage.CurrentInputLanguage;
-            int Rabota = 1;
+            int i = 1;
             int CountInsLang = InputLanguage.InstalledInputLanguages.Count - 1;
-                for (Rabota = 0; Rabota <= CountInsLang; Rabota++)
+                for (i = 0; i <= CountInsLang; i++)
                 {
-                    if (InputLanguage.InstalledInputLanguages[Rabota].LayoutName.Contains("Macedonian"))
+                    if (InputLanguage.InstalledInputLanguages[i].LayoutName.Contains("Macedonian"))
                     {
-                        modProgram.MacedonianInput = InputLanguage.InstalledInputLanguages[Rabota];
+                        modProgram.MacedonianInput = InputLanguage.InstalledInputLanguages[i];
                     }
-                    else if (InputLanguage.InstalledInputLanguages[Rabota].LayoutName.Contains("Croatian"))
+                    else if (InputLanguage.InstalledInputLanguages[i].LayoutName.Contains("Croatian"))
                     {
-                        modProgram.CroatianInput = InputLanguage.InstalledInputLanguages[Rabota];
+                        modProgram.CroatianInput = InputLanguage.InstalledInputLanguages[i];
                     }
-                    else if (InputLanguage.InstalledInputLanguages[Rabota].LayoutName.Contains("English"))
+                    else if (InputLanguage.InstalledInputLanguages[i].LayoutName.Contains("English"))
                     {
-                        modProgram.EnglishInput = InputLanguage.InstalledInputLanguages[Rabota];
+                        modProgram.EnglishInput = InputLanguage.InstalledInputLanguages[i];
                     }
                 }
         }
 
         public static object BrojNaCasoviVoMesecot(int CasoviZaMesec, int CasoviZaGodina)
         {
-            int MasMaxDen, BrojacDen = 0, MasGodina, NizaKodin;
+            int MaxDen, BrojacDen = 0, Godina, Mesec;
             DateTime DenOd, DenDo;
             
-            MasGodina = CasoviZaGodina;
-            NizaKodin = CasoviZaMesec;
-            MasMaxDen = 30;
-            if (NizaKodin == 1 | NizaKodin == 3 | NizaKodin == 5 | NizaKodin == 7 | NizaKodin == 8 | NizaKodin == 8 | NizaKodin == 10 | NizaKodin == 12)
+            Godina = CasoviZaGodina;
+            Mesec = CasoviZaMesec;
+            MaxDen = 30;
+            if (Mesec == 1 | Mesec == 3 | Mesec == 5 | Mesec == 7 | Mesec == 8 | Mesec == 10 | Mesec == 12)
             {
-                MasMaxDen = 31;
+                MaxDen = 31;
             }
-            if (NizaKodin == 2)
+            if (Mesec == 2)
             {
-                MasMaxDen = 28;
+                MaxDen = 28;
             }
-            if ((MasGodina == 2008 | MasGodina == 2012 | MasGodina == 2016 | MasGodina == 2020 | MasGodina == 2024 | MasGodina == 2028 | MasGodina == 2032 | MasGodina == 2036) && NizaKodin == 2)
+            if ((Godina == 2008 | Godina == 2012 | Godina == 2016 | Godina == 2020 | Godina == 2024 | Godina == 2028 | Godina == 2032 | Godina == 2036) && Mesec == 2)
             {
-                MasMaxDen = 29;
+                MaxDen = 29;
             }
             BrojacDen = 0;
-            DenOd = Conversions.ToDate(Strings.Format("01-" + Conversions.ToString(CasoviZaMesec) + "-" + Conversions.ToString(CasoviZaGodina), ""));
-            DenDo = Conversions.ToDate(Strings.Format(Conversions.ToString(MasMaxDen) + "-" + Conversions.ToString(CasoviZaMesec) + "-" + Conversions.ToString(CasoviZaGodina), ""));
+            DenOd = Conversions.ToDate("01-" + Conversions.ToString(CasoviZaMesec) + "-" + Conversions.ToString(CasoviZaGodina));
+            DenDo = Conversions.ToDate(Conversions.ToString(MaxDen) + "-" + Conversions.ToString(CasoviZaMesec) + "-" + Conversions.ToString(CasoviZaGodina));
             while (DateTime.Compare(DenOd, DenDo) <= 0)
             {
                 if (DenOd.DayOfWeek == DayOfWeek.Sunday | DenOd.DayOfWeek == DayOfWeek.Saturday)
                 {
-                    BrojacDen = BrojacDen;
                 }
                 else if (DenOd.DayOfWeek == DayOfWeek.Monday | DenOd.DayOfWeek == DayOfWeek.Tuesday | DenOd.DayOfWeek == DayOfWeek.Wednesday | DenOd.DayOfWeek == DayOfWeek.Thursday | DenOd.DayOfWeek == DayOfWeek.Friday)
                 {
                     BrojacDen = BrojacDen + 8;
                 }
-                DenOd = Convert.ToDateTime(DateAndTime.DateAdd(DateInterval.Day, 1.0, DenOd));
+                DenOd = DateAndTime.DateAdd(DateInterval.Day, 1.0, DenOd);
             }
             return BrojacDen;
         }
@@ -122,18 +121,12 @@ namespace Galranix
 
         public static object ProveriStatusSifrarnik(string ZaKogo, string KojaVrednost)
         {
-            string prov1;
-
-            prov1 = " AND " + ZaKogo + " = '" + (KojaVrednost ?? "").Replace("'", "''") + "'";
-            return prov1;
+            return " AND " + ZaKogo + " = '" + (KojaVrednost ?? "").Replace("'", "''") + "'";
         }
 
         public static object BarajVoSifrarnik(string Klucot, string VtoriotClen, string ZaKojClen, string odKojaTabela, string Uslov)
         {
-            string barajGo;
-            
-            barajGo = "SELECT " + Klucot + ", " + VtoriotClen + " FROM " + odKojaTabela + " WHERE " + Klucot + " > 0 AND " + Uslov + " " + ZaKojClen + " LIKE '" + (BarajTxt.Text ?? "").Replace("'", "''") + "%'";
-            return barajGo;
+            return "SELECT " + Klucot + ", " + VtoriotClen + " FROM " + odKojaTabela + " WHERE " + Klucot + " > 0 AND " + Uslov + " " + ZaKojClen + " LIKE '" + (BarajTxt.Text ?? "").Replace("'", "''") + "%'";
         }
         
         public static void ZapisiLog(string poraka)
@@ -142,7 +135,7 @@ namespace Galranix
             {
                 System.IO.StreamWriter fs;
                 fs = System.IO.File.AppendText(My.MySettingsProperty.Settings.PatekaProgram + "\\Log_" + Conversions.ToString(DateAndTime.Now.Year) + "_" + Conversions.ToString(DateAndTime.Now.Month) + ".log");
-                fs.WriteLine(novlog.ZapisiLinijaVoLogGreska(Conversions.ToDate(DateAndTime.Now.Date.ToLongDateString()), Conversions.ToString(KorisnikID), poraka, Convert.ToString(IPAdresa.ElementAtOrDefault(2))));
+                fs.WriteLine(novlog.ZapisiLinijaVoLogGreska(DateAndTime.Now.Date, Conversions.ToString(KorisnikID), poraka, Convert.ToString(IPAdresa.ElementAtOrDefault(2))));
                 fs.Close();
             }
             catch (Exception ex)
@@ -154,7 +147,7 @@ namespace Galranix
         {
             System.IO.StreamWriter fs;
             fs = System.IO.File.AppendText(My.MySettingsProperty.Settings.PatekaProgram + "\\LogGreski_" + Conversions.ToString(DateAndTime.Now.Year) + "_" + Conversions.ToString(DateAndTime.Now.Month) + ".log");
-            fs.WriteLine(novlog.ZapisiLinijaVoLogGreska(Conversions.ToDate(DateAndTime.Now.Date.ToLongDateString()), Conversions.ToString(KorisnikID), poraka, Convert.ToString(IPAdresa.ElementAtOrDefault(2))));
+            fs.WriteLine(novlog.ZapisiLinijaVoLogGreska(DateAndTime.Now.Date, Conversions.ToString(KorisnikID), poraka, Convert.ToString(IPAdresa.ElementAtOrDefault(2))));
             fs.Close();
         }
     }
