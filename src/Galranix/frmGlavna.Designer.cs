@@ -1219,7 +1219,6 @@ namespace Galranix {
 			form.WindowState = FormWindowState.Normal;
 			form.StartPosition = FormStartPosition.CenterScreen;
 			form.Show();
-			form = null;
 			Microsoft.Win32.Registry.SetValue("HKEY_CURRENT_USER\\Control Panel\\International", "sShortDate", "dd-MM-yyyy");
 		}
 
@@ -1255,7 +1254,6 @@ namespace Galranix {
 				loginForm.MaximizeBox = false;
 				loginForm.Show();
 				loginForm.Focus();
-				loginForm = null;
 			} else {
 				Process.Start(My.MySettingsProperty.Settings.UpdatePateka);
 				ProjectData.EndApp();
@@ -1276,7 +1274,6 @@ namespace Galranix {
 			form.WindowState = FormWindowState.Normal;
 			form.StartPosition = FormStartPosition.CenterScreen;
 			form.Show();
-			form = null;
 		}
 
 		private void MGSifrarnikVidGrupiArtikli_Click(object sender, EventArgs e)
@@ -1286,7 +1283,6 @@ namespace Galranix {
 			form.WindowState = FormWindowState.Normal;
 			form.StartPosition = FormStartPosition.CenterScreen;
 			form.Show();
-			form = null;
 		}
 
 		private void MGSifrarnikMesta_Click(object sender, EventArgs e)
@@ -1296,7 +1292,6 @@ namespace Galranix {
 			form.WindowState = FormWindowState.Normal;
 			form.StartPosition = FormStartPosition.CenterScreen;
 			form.Show();
-			form = null;
 		}
 
 		private void MGSifrarnikArtikli_Click(object sender, EventArgs e)
@@ -1306,7 +1301,6 @@ namespace Galranix {
 			form.WindowState = FormWindowState.Normal;
 			form.StartPosition = FormStartPosition.CenterScreen;
 			form.Show();
-			form = null;
 		}
 
 		private void MGSifrarnikDDV_Click(object sender, EventArgs e)
@@ -1316,7 +1310,6 @@ namespace Galranix {
 			form.WindowState = FormWindowState.Normal;
 			form.StartPosition = FormStartPosition.CenterScreen;
 			form.Show();
-			form = null;
 		}
 
 		private void MGSifrarnikDelovniParneri_Click(object sender, EventArgs e)
@@ -1326,7 +1319,6 @@ namespace Galranix {
 			form.WindowState = FormWindowState.Normal;
 			form.StartPosition = FormStartPosition.CenterScreen;
 			form.Show();
-			form = null;
 		}
 
 		private void ВнесНаНарачкиToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1336,7 +1328,6 @@ namespace Galranix {
 			form.WindowState = FormWindowState.Normal;
 			form.StartPosition = FormStartPosition.CenterScreen;
 			form.Show();
-			form = null;
 		}
 
 		private void ПрегледНаНарачкиToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1346,7 +1337,6 @@ namespace Galranix {
 			form.WindowState = FormWindowState.Normal;
 			form.StartPosition = FormStartPosition.CenterScreen;
 			form.Show();
-			form = null;
 		}
 
 		private void АнализаНаПродажбаToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1356,7 +1346,6 @@ namespace Galranix {
 			form.WindowState = FormWindowState.Normal;
 			form.StartPosition = FormStartPosition.CenterScreen;
 			form.Show();
-			form = null;
 		}
 		private void MGAnalizaKomintenti_Click(object sender, EventArgs e)
 		{
@@ -1365,7 +1354,6 @@ namespace Galranix {
 			form.WindowState = FormWindowState.Normal;
 			form.StartPosition = FormStartPosition.CenterScreen;
 			form.Show();
-			form = null;
 		}
 
         private void MGNormativi_Click(object sender, EventArgs e)
@@ -1375,7 +1363,6 @@ namespace Galranix {
             form.WindowState = FormWindowState.Normal;
             form.StartPosition = FormStartPosition.CenterScreen;
             form.Show();
-            form = null;
         }
 
         private void MGPregledNormativi_Click(object sender, EventArgs e)
@@ -1385,7 +1372,6 @@ namespace Galranix {
             form.WindowState = FormWindowState.Normal;
             form.StartPosition = FormStartPosition.CenterScreen;
             form.Show();
-            form = null;
         }
 
         private void ПToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1395,7 +1381,6 @@ namespace Galranix {
             form.WindowState = FormWindowState.Normal;
             form.StartPosition = FormStartPosition.CenterScreen;
             form.Show();
-            form = null;
         }
     }
 }
