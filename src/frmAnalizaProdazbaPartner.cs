@@ -792,9 +792,9 @@ namespace Galranix
 			SqlDataReader dr = cmd.ExecuteReader();
 			
 			
-			gridBaza.Columns.Add(Conversions.ToString(0), " ");
-			gridBaza.Columns.Add(Conversions.ToString(1), "Деловен партнер");
-			gridBaza.Columns.Add(Conversions.ToString(2), "количина");
+			gridBaza.Columns.Add("0", " ");
+			gridBaza.Columns.Add("1", "Деловен партнер");
+			gridBaza.Columns.Add("2", "количина");
 			
 			
 			if (dr.HasRows)

@@ -1636,7 +1636,7 @@ namespace Galranix
             MaksBrojce();
             SoberiVkupno();
             cmbArtikli.Focus();
-            txtKolicina.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0);
+            txtKolicina.Text = "0";
         }
 
         private void ПромениToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -1687,7 +1687,7 @@ namespace Galranix
                 }
                 else
                 {
-                    txtKluc.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(1);
+                    txtKluc.Text = "1";
                 }
 
                 cnn.Close();

@@ -255,11 +255,11 @@ namespace Galranix
             mySQL.Parameters.AddWithValue("@normativOd", Conversions.ToString(kojNormativOd));
             mySQL.Parameters.AddWithValue("@normativDo", Conversions.ToString(kojNormativDo));
             dr = mySQL.ExecuteReader();
-            gridBaza.Columns.Add(Conversions.ToString(0), "#");
-            gridBaza.Columns.Add(Conversions.ToString(1), "Шифра");
-            gridBaza.Columns.Add(Conversions.ToString(2), "Артикал");
-            gridBaza.Columns.Add(Conversions.ToString(3), "бр. ");
-            gridBaza.Columns.Add(Conversions.ToString(4), "Варијанта");
+            gridBaza.Columns.Add("0", "#");
+            gridBaza.Columns.Add("1", "Шифра");
+            gridBaza.Columns.Add("2", "Артикал");
+            gridBaza.Columns.Add("3", "бр. ");
+            gridBaza.Columns.Add("4", "Варијанта");
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -349,10 +349,10 @@ namespace Galranix
             mySQL.Parameters.AddWithValue("@gotovProizvod", Conversions.ToString(ZaGotovProizvod));
             mySQL.Parameters.AddWithValue("@varijanta", Conversions.ToString(ZaVarijanta));
             dr = mySQL.ExecuteReader();
-            gridBaza2.Columns.Add(Conversions.ToString(0), "#");
-            gridBaza2.Columns.Add(Conversions.ToString(1), "Шифра");
-            gridBaza2.Columns.Add(Conversions.ToString(2), "Артикал");
-            gridBaza2.Columns.Add(Conversions.ToString(3), "Кол.");
+            gridBaza2.Columns.Add("0", "#");
+            gridBaza2.Columns.Add("1", "Шифра");
+            gridBaza2.Columns.Add("2", "Артикал");
+            gridBaza2.Columns.Add("3", "Кол.");
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -509,44 +509,30 @@ namespace Galranix
             // Execute the query
             var sqlDataAdapter1 = new SqlDataAdapter();
             var sqlConnection1 = new SqlConnection();
-            var myReport = default(ReportDocument);
 
             var DT = new DataSet();
 
             // Insert the code to run the SQL statement/query
-            sqlDataAdapter1 = new SqlDataAdapter();
-            sqlConnection1 = new SqlConnection();
             sqlConnection1.ConnectionString = modKonekcija.KonekcijaGlavna;
             sqlDataAdapter1.SelectCommand = new SqlCommand(PrintSQL, sqlConnection1);
             sqlDataAdapter1.Fill(DT, "dPrintSQL");
 
             string reportPath = My.MySettingsProperty.Settings.PatekaProgram + System.IO.Path.DirectorySeparatorChar + Report;
             if (!File.Exists(reportPath))
-            {
-                {
-                    var withBlock = new Exception("Unable to locate report file:\r\n" + reportPath);
-                        throw withBlock;
-                }
-            }
+                throw new Exception("Unable to locate report file:\r\n" + reportPath);
 
-            myReport = new ReportDocument();
-            {
-                var withBlock = myReport;
-                withBlock.Load(reportPath);
-                withBlock.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, modKonekcija.UserBaza, modKonekcija.PassBaza);
-                withBlock.VerifyDatabase();
-                withBlock.SetDataSource(DT);
-            }
+            var myReport = new ReportDocument();
+            myReport.Load(reportPath);
+            myReport.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, modKonekcija.UserBaza, modKonekcija.PassBaza);
+            myReport.VerifyDatabase();
+            myReport.SetDataSource(DT);
 
             My.MyProject.Forms.frmPecati.Text = "Прегледи";
             My.MyProject.Forms.frmPecati.StartPosition = FormStartPosition.CenterScreen;
-            {
-                var withBlock1 = My.MyProject.Forms.frmPecati.CrystalReportViewer1;
-                withBlock1.ShowRefreshButton = false;
-                withBlock1.ShowCloseButton = false;
-                withBlock1.ShowGroupTreeButton = false;
-                withBlock1.ReportSource = myReport;
-            }
+            My.MyProject.Forms.frmPecati.CrystalReportViewer1.ShowRefreshButton = false;
+            My.MyProject.Forms.frmPecati.CrystalReportViewer1.ShowCloseButton = false;
+            My.MyProject.Forms.frmPecati.CrystalReportViewer1.ShowGroupTreeButton = false;
+            My.MyProject.Forms.frmPecati.CrystalReportViewer1.ReportSource = myReport;
             My.MyProject.Forms.frmPecati.MdiParent = My.MyProject.Forms.frmGlavna;
             My.MyProject.Forms.frmPecati.Show();
         }
@@ -559,43 +545,29 @@ namespace Galranix
             // Execute the query
             var sqlDataAdapter1 = new SqlDataAdapter();
             var sqlConnection1 = new SqlConnection();
-            var myReport = default(ReportDocument);
 
             var DT = new DataSet();
 
             // Insert the code to run the SQL statement/query
-            sqlDataAdapter1 = new SqlDataAdapter();
-            sqlConnection1 = new SqlConnection();
             sqlConnection1.ConnectionString = modKonekcija.KonekcijaGlavna;
             sqlDataAdapter1.SelectCommand = new SqlCommand(PrintSQL, sqlConnection1);
             sqlDataAdapter1.Fill(DT, "dPrintSQL");
 
             string reportPath = My.MySettingsProperty.Settings.PatekaProgram + System.IO.Path.DirectorySeparatorChar + Report;
             if (!File.Exists(reportPath))
-            {
-                {
-                    var withBlock = new Exception("Unable to locate report file:\r\n" + reportPath);
-                        throw withBlock;
-                }
-            }
-            myReport = new ReportDocument();
-            {
-                var withBlock = myReport;
-                withBlock.Load(reportPath);
-                withBlock.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, modKonekcija.UserBaza, modKonekcija.PassBaza);
-                withBlock.VerifyDatabase();
-                withBlock.SetDataSource(DT);
-            }
+                throw new Exception("Unable to locate report file:\r\n" + reportPath);
+            var myReport = new ReportDocument();
+            myReport.Load(reportPath);
+            myReport.DataSourceConnections[0].SetConnection(modKonekcija.Server, modKonekcija.Baza, modKonekcija.UserBaza, modKonekcija.PassBaza);
+            myReport.VerifyDatabase();
+            myReport.SetDataSource(DT);
 
             My.MyProject.Forms.frmPecati.Text = "Прегледи";
             My.MyProject.Forms.frmPecati.StartPosition = FormStartPosition.CenterScreen;
-            {
-                var withBlock1 = My.MyProject.Forms.frmPecati.CrystalReportViewer1;
-                withBlock1.ShowRefreshButton = false;
-                withBlock1.ShowCloseButton = false;
-                withBlock1.ShowGroupTreeButton = false;
-                withBlock1.ReportSource = myReport;
-            }
+            My.MyProject.Forms.frmPecati.CrystalReportViewer1.ShowRefreshButton = false;
+            My.MyProject.Forms.frmPecati.CrystalReportViewer1.ShowCloseButton = false;
+            My.MyProject.Forms.frmPecati.CrystalReportViewer1.ShowGroupTreeButton = false;
+            My.MyProject.Forms.frmPecati.CrystalReportViewer1.ReportSource = myReport;
             My.MyProject.Forms.frmPecati.MdiParent = My.MyProject.Forms.frmGlavna;
             My.MyProject.Forms.frmPecati.Show();
         }

@@ -693,9 +693,9 @@ namespace Galranix {
             Command.Parameters.AddWithValue("@Godina", cmbGodina.Text);
 
             var DaReader = Command.ExecuteReader();
-            gridBaza.Columns.Add(Conversions.ToString(0), " ");
-            gridBaza.Columns.Add(Conversions.ToString(1), "Артикал");
-            gridBaza.Columns.Add(Conversions.ToString(2), "количина");
+            gridBaza.Columns.Add("0", " ");
+            gridBaza.Columns.Add("1", "Артикал");
+            gridBaza.Columns.Add("2", "количина");
 
             if (DaReader.HasRows) {
                 while (DaReader.Read()) {
