@@ -33,7 +33,7 @@ namespace Galranix
 		
 		public frmAnalizaProdazbaPartner()
 		{
-			Load += new EventHandler(frmAnalizaProdazba_Load);
+			Load += new EventHandler(frmAnalizaProdazbaPartner_Load);
 			InitializeComponent();
 		}
 		//Required by the Windows Form Designer
@@ -615,18 +615,18 @@ namespace Galranix
 		}
 		private System.Windows.Forms.Label _Label2;
 		
-		private void frmAnalizaProdazba_Load(object sender, EventArgs e)
+		private void frmAnalizaProdazbaPartner_Load(object sender, EventArgs e)
 		{
 			PopolniSifrarnikArtikli();
 			PopolniSifrarnikGrupiArtikli();
 			
-			var _with1 = cmbMesec;
-			modProgram.ComboMesec(ref _with1);
-			cmbMesec = _with1;
+			var mesec = cmbMesec;
+			modProgram.ComboMesec(ref mesec);
+			cmbMesec = mesec;
 			
-			var _with2 = cmbGodina;
-			modProgram.ComboGodina(ref _with2);
-			cmbGodina = _with2;
+			var godina = cmbGodina;
+			modProgram.ComboGodina(ref godina);
+			cmbGodina = godina;
 		}
 		
 		private void PopolniSifrarnikArtikli()
@@ -695,7 +695,7 @@ namespace Galranix
 		private string Tabela;
 		
 		private int ZaDelPartner;
-		private string ZaDelPartnerlIme;
+		private string ZaDelPartnerIme;
 		private double ZaArtikalKolicina;
 		
 		private void PopolniDpOdDo()
@@ -760,11 +760,10 @@ namespace Galranix
 			area1.AxisY.MajorGrid.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.Dash;
 			area1.AxisX2.MajorGrid.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.NotSet;
 			area1.AxisY2.MajorGrid.LineDashStyle = System.Windows.Forms.DataVisualization.Charting.ChartDashStyle.NotSet;
-			area1 = null;
 			
 			
 			ZaDelPartner = 0;
-			ZaDelPartnerlIme = "";
+			ZaDelPartnerIme = "";
 			ZaArtikalKolicina = 0;
 			
 			try
@@ -802,12 +801,12 @@ namespace Galranix
 				while (dr.Read())
 				{
 					ZaDelPartner = Conversions.ToInteger(dr.GetValue(0));
-					ZaDelPartnerlIme = Conversions.ToString(dr.GetValue(2));
+					ZaDelPartnerIme = Conversions.ToString(dr.GetValue(2));
 					SoberiKolicina();
 					
-					gridBaza.Rows.Add(Conversions.ToString(ZaDelPartner), ZaDelPartnerlIme, Strings.Format(ZaArtikalKolicina, "#,#0.00"));
+					gridBaza.Rows.Add(Conversions.ToString(ZaDelPartner), ZaDelPartnerIme, Strings.Format(ZaArtikalKolicina, "#,#0.00"));
 					
-					Chart1.Series[" "].Points.AddXY(ZaDelPartnerlIme, new object[] {ZaArtikalKolicina});
+					Chart1.Series[" "].Points.AddXY(ZaDelPartnerIme, new object[] {ZaArtikalKolicina});
 					
 					
 					
@@ -824,7 +823,7 @@ namespace Galranix
 					cmd1 = new SqlCommand(strSQL1, con1);
 					cmd1.Parameters.AddWithValue("@Brojac", i);
 					cmd1.Parameters.AddWithValue("@Txt1", ZaDelPartner);
-					cmd1.Parameters.AddWithValue("@Txt2", ZaDelPartnerlIme ?? "");
+					cmd1.Parameters.AddWithValue("@Txt2", ZaDelPartnerIme ?? "");
 					cmd1.Parameters.AddWithValue("@Iznos1", Conversion.Str(ZaArtikalKolicina));
 					cmd1.Parameters.AddWithValue("@Txt3", cmbArtikal.Text);
 					cmd1.Parameters.AddWithValue("@Txt4", cmbGrupa.Text);

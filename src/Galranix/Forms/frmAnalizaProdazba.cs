@@ -45,7 +45,7 @@ namespace Galranix {
 
         [DebuggerStepThrough()]
         private void InitializeComponent() {
-            ChartArea _ChartArea1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            ChartArea area1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
             Legend _Legend1 = new System.Windows.Forms.DataVisualization.Charting.Legend();
             Series _Series1 = new System.Windows.Forms.DataVisualization.Charting.Series();
             this.SplitContainer1 = new System.Windows.Forms.SplitContainer();
@@ -282,13 +282,13 @@ namespace Galranix {
             // Chart1
             // 
             this.Chart1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            _ChartArea1.AlignmentOrientation = System.Windows.Forms.DataVisualization.Charting.AreaAlignmentOrientations.Horizontal;
-            _ChartArea1.AxisX.LineWidth = 0;
-            _ChartArea1.AxisX2.LineWidth = 0;
-            _ChartArea1.AxisY.LineWidth = 0;
-            _ChartArea1.AxisY2.LineWidth = 0;
-            _ChartArea1.Name = "ChartArea1";
-            this.Chart1.ChartAreas.Add(_ChartArea1);
+            area1.AlignmentOrientation = System.Windows.Forms.DataVisualization.Charting.AreaAlignmentOrientations.Horizontal;
+            area1.AxisX.LineWidth = 0;
+            area1.AxisX2.LineWidth = 0;
+            area1.AxisY.LineWidth = 0;
+            area1.AxisY2.LineWidth = 0;
+            area1.Name = "ChartArea1";
+            this.Chart1.ChartAreas.Add(area1);
             _Legend1.Name = "Legend1";
             this.Chart1.Legends.Add(_Legend1);
             this.Chart1.Location = new System.Drawing.Point(3, 3);
@@ -533,7 +533,7 @@ namespace Galranix {
             }
 
             set {
-                KeyEventHandler eventHandler = new KeyEventHandler(this.cmbVidDelPartner_KeyDown);
+                KeyEventHandler eventHandler = new KeyEventHandler(this.cmbDelPartner_KeyDown);
                 if (_cmbDelPartner != null) {
                     _cmbDelPartner.KeyDown -= eventHandler;
                 }
@@ -569,7 +569,7 @@ namespace Galranix {
 
         private System.Windows.Forms.Label _Label2;
         private void frmAnalizaProdazba_Load(object sender, EventArgs e) {
-            PopolniSifrarnikVidDelovniPartneri();
+            PopolniSifrarnikDelovniPartneri();
             PopolniSifrarnikGrupiArtikli();
             ComboBox combo = cmbMesec;
             modProgram.ComboMesec(ref combo);
@@ -579,14 +579,14 @@ namespace Galranix {
             cmbGodina = combo;
         }
 
-        private void PopolniSifrarnikVidDelovniPartneri() {
+        private void PopolniSifrarnikDelovniPartneri() {
             modSifrarniciNaracki.SifrarnikDelovniPartneri();
             cmbDelPartner.DataSource = modSifrarniciNaracki.dsDelovniPartneri.Tables[0];
             cmbDelPartner.DisplayMember = "dpIme";
             cmbDelPartner.ValueMember = "dpKluc";
         }
 
-        private void cmbVidDelPartner_KeyDown(object sender, KeyEventArgs e) {
+        private void cmbDelPartner_KeyDown(object sender, KeyEventArgs e) {
             modProgram.ComboBoxPrenos = cmbDelPartner;
             if (e.KeyCode == Keys.F2) {
                 My.MyProject.Forms.frmPrikazSifrarnik.Close();
@@ -661,11 +661,11 @@ namespace Galranix {
             Chart1.Series[0].IsValueShownAsLabel = true;
             Chart1.Series[0].Points.Clear();
 
-            var _ChartArea1 = Chart1.ChartAreas[0];
-            _ChartArea1.AxisX.MajorGrid.LineDashStyle = ChartDashStyle.Dash;
-            _ChartArea1.AxisY.MajorGrid.LineDashStyle = ChartDashStyle.Dash;
-            _ChartArea1.AxisX2.MajorGrid.LineDashStyle = ChartDashStyle.NotSet;
-            _ChartArea1.AxisY2.MajorGrid.LineDashStyle = ChartDashStyle.NotSet;
+            var area1 = Chart1.ChartAreas[0];
+            area1.AxisX.MajorGrid.LineDashStyle = ChartDashStyle.Dash;
+            area1.AxisY.MajorGrid.LineDashStyle = ChartDashStyle.Dash;
+            area1.AxisX2.MajorGrid.LineDashStyle = ChartDashStyle.NotSet;
+            area1.AxisY2.MajorGrid.LineDashStyle = ChartDashStyle.NotSet;
 
             ZaArtikal = 0;
             ZaArtikalIme = "";
@@ -728,14 +728,11 @@ namespace Galranix {
             }
 
             DaKonekcija.Close();
-            {
-                var withBlock = gridBaza;
-                withBlock.RowHeadersWidth = 25;
-                withBlock.Columns[0].Width = 80;
-                withBlock.Columns[1].Width = 200;
-                withBlock.Columns[2].Width = 70;
-                withBlock.Columns[2].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            }
+            gridBaza.RowHeadersWidth = 25;
+            gridBaza.Columns[0].Width = 80;
+            gridBaza.Columns[1].Width = 200;
+            gridBaza.Columns[2].Width = 70;
+            gridBaza.Columns[2].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
         }
 
         private void SoberiKolicina() {
@@ -776,10 +773,10 @@ namespace Galranix {
             Tabela = "dNaracki";
 
             SqlDataAdapter Da1;
-            SqlConnection dpKonekcija = new SqlConnection();
+            SqlConnection Konekcija = new SqlConnection();
             Da1 = new SqlDataAdapter();
-            dpKonekcija.ConnectionString = modKonekcija.KonekcijaGlavna;
-            Da1.SelectCommand = new SqlCommand(PrintSQL, dpKonekcija);
+            Konekcija.ConnectionString = modKonekcija.KonekcijaGlavna;
+            Da1.SelectCommand = new SqlCommand(PrintSQL, Konekcija);
             DataSet Da1Dataset1 = new DataSet();
             Da1.Fill(Da1Dataset1);
 
