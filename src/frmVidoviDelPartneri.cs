@@ -206,17 +206,11 @@ namespace Galranix
 		
 		private bool NovPodatok()
 		{
-			{
-				var m = this;
-				Pasiven = m.cbPasiven.Checked;
-			}
+			Pasiven = cbPasiven.Checked;
 			SqlCommand cmd;
 			SqlConnection con = new SqlConnection();
 			cmd = new SqlCommand();
-			{
-				var m1 = con;
-				m1.ConnectionString = modKonekcija.KonekcijaGlavna;
-			}
+			con.ConnectionString = modKonekcija.KonekcijaGlavna;
 			string strSql;
 			try {
 				strSql = "INSERT INTO dVidDelovniPartneri(vdpKluc, vdpOpis, vdpBoja, vdpPasiven) values (@Kluc, @Opis, @Boja, @Pasiven)";
@@ -241,10 +235,7 @@ namespace Galranix
 		
 		private void PromeniPodatok()
 		{
-			{
-				var m = this;
-				Pasiven = m.cbPasiven.Checked;
-			}
+			Pasiven = cbPasiven.Checked;
 			SqlCommand cmd;
 			SqlConnection con = new SqlConnection();
 			cmd = new SqlCommand();
@@ -256,10 +247,7 @@ namespace Galranix
 				try {
 					try {
 						strSql = "UPDATE dVidDelovniPartneri SET vdpKluc = @Kluc, vdpOpis = @Opis, vdpBoja = @Boja, vdpPasiven = @Pasiven WHERE vdpKluc = @Kluc";
-						{
-							var m1 = con;
-							m1.ConnectionString = modKonekcija.KonekcijaGlavna;
-						}
+						con.ConnectionString = modKonekcija.KonekcijaGlavna;
 						cmd.CommandText = strSql;
 						cmd.Parameters.AddWithValue("@Kluc", txtKluc.Text);
 						cmd.Parameters.AddWithValue("@Opis", txtIme.Text);

@@ -192,17 +192,11 @@ namespace Galranix
 		
 		private bool NovPodatok()
 		{
-			{
-				var m = this;
-				Pasiven = m.cbPasiven.Checked;
-			}
+			Pasiven = cbPasiven.Checked;
 			SqlCommand cmd;
 			SqlConnection con = new SqlConnection();
 			cmd = new SqlCommand();
-			{
-				var m1 = con;
-				m1.ConnectionString = modKonekcija.KonekcijaGlavna;
-			}
+			con.ConnectionString = modKonekcija.KonekcijaGlavna;
 			string strSql;
 			try {
 				strSql = "INSERT INTO dDDVTarifi(ddvKluc, ddvTarifa, ddvOpis, ddvPasiven) values (@Kluc, @Tarifa, @Opis, @Pasiven)";
@@ -227,10 +221,7 @@ namespace Galranix
 		
 		private void PromeniPodatok()
 		{
-			{
-				var m = this;
-				Pasiven = m.cbPasiven.Checked;
-			}
+			Pasiven = cbPasiven.Checked;
 			SqlCommand cmd;
 			SqlConnection con = new SqlConnection();
 			cmd = new SqlCommand();
@@ -242,10 +233,7 @@ namespace Galranix
 				try {
 					try {
 						strSql = "UPDATE dDDVTarifi SET ddvKluc = @Kluc, ddvTarifa = @Tarifa, ddvOpis = @Opis, ddvPasiven = @Pasiven WHERE ddvKluc = @Kluc";
-						{
-							var m1 = con;
-							m1.ConnectionString = modKonekcija.KonekcijaGlavna;
-						}
+						con.ConnectionString = modKonekcija.KonekcijaGlavna;
 						cmd.CommandText = strSql;
 						cmd.Parameters.AddWithValue("@Kluc", txtKluc.Text);
 						cmd.Parameters.AddWithValue("@Opis", txtOpis.Text);
