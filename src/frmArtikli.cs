@@ -18,8 +18,8 @@ namespace Galranix
 
 		public frmArtikli()
 		{
-			Load += frmGrupiArtikli_Load;
-			KeyDown += frmGrupiArtikli_KeyDown;
+			Load += frmArtikli_Load;
+			KeyDown += frmArtikli_KeyDown;
 			NovVnes = 0;
 			Otkazi = 0;
 			PromenaZa = 0;
@@ -1133,7 +1133,7 @@ namespace Galranix
 		double OptimZaliha;
 		double MaxZaliha;
 
-		private void frmGrupiArtikli_Load(object sender, EventArgs e)
+		private void frmArtikli_Load(object sender, EventArgs e)
 		{
 			cmbBaraj.SelectedIndex = 1;
 			txtBaraj.Text = "";
@@ -1151,7 +1151,7 @@ namespace Galranix
 			}
 		}
 
-		private void frmGrupiArtikli_KeyDown(object sender, KeyEventArgs e)
+		private void frmArtikli_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Return)
 			{
@@ -1181,14 +1181,14 @@ namespace Galranix
 			SqlConnection MyConnection = new SqlConnection();
 			MyConnection.ConnectionString = modKonekcija.KonekcijaGlavna;
 
-			SqlDataAdapter myCommand;
+			SqlDataAdapter myAdapter;
 			BindingSource Bs = new BindingSource();
 			string SqlStr = "SELECT artKluc, artIme FROM dArtikli WHERE ArtKluc > 0" + TipStatus + " ORDER BY CAST(artKLuc as int)";
 			bnGrid.BindingSource = Bs;
-			myCommand = new SqlDataAdapter(SqlStr, MyConnection);
+			myAdapter = new SqlDataAdapter(SqlStr, MyConnection);
 
 			DataSet DS = new DataSet();
-			myCommand.Fill(DS, "dArtikli");
+			myAdapter.Fill(DS, "dArtikli");
 
 			Bs.DataSource = DS.Tables[0];
 			gridBaza.DataSource = null;
@@ -1489,9 +1489,7 @@ namespace Galranix
 
 		private void BrisiPodatok()
 		{
-			DialogResult rez;
-			rez = default(DialogResult);
-			rez = (DialogResult)Interaction.MsgBox("Дали сте сигурни дека сакате да го избришете селектираниот рекорд?", MsgBoxStyle.YesNo, "Бришење на рекорд од базата");
+			DialogResult rez = (DialogResult)Interaction.MsgBox("Дали сте сигурни дека сакате да го избришете селектираниот рекорд?", MsgBoxStyle.YesNo, "Бришење на рекорд од базата");
 
 			if (rez == DialogResult.Yes)
 			{
@@ -1538,18 +1536,18 @@ namespace Galranix
 			SqlConnection MyConnection = new SqlConnection();
 			MyConnection.ConnectionString = modKonekcija.KonekcijaGlavna;
 
-			SqlDataAdapter myCommand;
+			SqlDataAdapter myAdapter;
 			BindingSource Bs = new BindingSource();
 			try
 			{
 				modProgram.BarajTxt = txtBaraj;
 
 				string SqlStr = Conversions.ToString(modProgram.BarajVoSifrarnik("artKluc", "artIme", "artIme", "dArtikli", ""));
-				myCommand = new SqlDataAdapter(SqlStr, MyConnection);
+				myAdapter = new SqlDataAdapter(SqlStr, MyConnection);
 
 				DataSet DS = new DataSet();
 				bnGrid.BindingSource = Bs;
-				myCommand.Fill(DS, "dArtikli");
+				myAdapter.Fill(DS, "dArtikli");
 
 				Bs.DataSource = DS.Tables[0];
 				gridBaza.DataSource = null;
@@ -1571,7 +1569,7 @@ namespace Galranix
 		{
 			try
 			{
-				string Series;
+				string tMaxSifra;
 				SqlCommand myCommand;
 				SqlConnection MyConnection = new SqlConnection();
 				myCommand = new SqlCommand();
@@ -1588,8 +1586,8 @@ namespace Galranix
 				{
 					while (myReader.Read())
 					{
-						Series = Conversions.ToString(Conversions.ToDouble(myReader.GetValue(0)));
-						txtKluc.Text = Conversions.ToString(Conversions.ToDouble(Series) + 1);
+						tMaxSifra = Conversions.ToString(Conversions.ToDouble(myReader.GetValue(0)));
+						txtKluc.Text = Conversions.ToString(Conversions.ToDouble(tMaxSifra) + 1);
 					}
 				}
 

@@ -9,7 +9,7 @@ namespace Galranix
         public frmProizvodstvo()
         {
             Load += frmProizvodstvo_Load;
-            KeyDown += frmNaracki_KeyDown;
+            KeyDown += frmProizvodstvo_KeyDown;
             InitializeComponent();
         }
 

@@ -30,7 +30,7 @@ namespace Galranix
             MaksSifra();
         }
 
-        private void frmNaracki_KeyDown(object sender, KeyEventArgs e)
+        private void frmProizvodstvo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
