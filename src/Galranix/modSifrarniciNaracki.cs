@@ -244,15 +244,15 @@ namespace Galranix
                 modProgram.KojClen = "ddvTarifa";
                 modProgram.KojClen2 = modProgram.KojClen;
             }
-            DataSet dsBazaBanki;
+            DataSet dsBazaDDVTarifi;
 
             String sqlBazaDDVTarifi = "SELECT ddvKluc, ddvTarifa, ddvOpis FROM dDDVTarifi WHERE ddvKluc > 0 AND ddvPasiven = 'false' AND (" + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%')";
 
             daBazaDDVTarifi = new SqlDataAdapter(sqlBazaDDVTarifi, conBazaDDVTarifi);
             daBazaDDVTarifi.SelectCommand.Parameters.AddWithValue("@Prebaraj", Galranix.My.MyProject.Forms.frmPrikazSifrarnik.txtPrebaraj.Text);
-            dsBazaBanki = new DataSet();
-            daBazaDDVTarifi.Fill(dsBazaBanki, "dDDVTarifi");
-            bsBazaDDVTarifi.DataSource = dsBazaBanki.Tables[0];
+            dsBazaDDVTarifi = new DataSet();
+            daBazaDDVTarifi.Fill(dsBazaDDVTarifi, "dDDVTarifi");
+            bsBazaDDVTarifi.DataSource = dsBazaDDVTarifi.Tables[0];
 
             Galranix.My.MyProject.Forms.frmPrikazSifrarnik.gridBaza.DataSource = null;
             Galranix.My.MyProject.Forms.frmPrikazSifrarnik.gridBaza.DataSource = bsBazaDDVTarifi;
@@ -380,15 +380,15 @@ namespace Galranix
                 modProgram.KojClen = "opsIme";
                 modProgram.KojClen2 = modProgram.KojClen;
             }
-            DataSet dsBazaBanki;
+            DataSet dsBazaOpstini;
 
             String sqlBazaOpstini = "SELECT opsKluc, opsIme FROM dOpstini WHERE opsKluc > 0 AND opsPasiven = 'false' AND (" + modProgram.KojClen + " LIKE @Prebaraj + '%' OR " + modProgram.KojClen2 + " LIKE @Prebaraj + '%')";
 
             daBazaOpstini = new SqlDataAdapter(sqlBazaOpstini, conBazaOpstini);
             daBazaOpstini.SelectCommand.Parameters.AddWithValue("@Prebaraj", Galranix.My.MyProject.Forms.frmPrikazSifrarnik.txtPrebaraj.Text);
-            dsBazaBanki = new DataSet();
-            daBazaOpstini.Fill(dsBazaBanki, "dOpstini");
-            bsBazaOpstini.DataSource = dsBazaBanki.Tables[0];
+            dsBazaOpstini = new DataSet();
+            daBazaOpstini.Fill(dsBazaOpstini, "dOpstini");
+            bsBazaOpstini.DataSource = dsBazaOpstini.Tables[0];
 
             Galranix.My.MyProject.Forms.frmPrikazSifrarnik.gridBaza.DataSource = null;
             Galranix.My.MyProject.Forms.frmPrikazSifrarnik.gridBaza.DataSource = bsBazaOpstini;
