@@ -51,7 +51,7 @@ namespace Galranix {
             this.cbPasiven = new System.Windows.Forms.CheckBox();
             this.GroupBox1 = new System.Windows.Forms.GroupBox();
             this.lblPod = new System.Windows.Forms.Label();
-            this.cmbPodrupi = new System.Windows.Forms.ComboBox();
+            this.cmbPodgrupi = new System.Windows.Forms.ComboBox();
             this.cbPodgrupa = new System.Windows.Forms.CheckBox();
             this.Label5 = new System.Windows.Forms.Label();
             this.Label4 = new System.Windows.Forms.Label();
@@ -273,7 +273,7 @@ namespace Galranix {
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.GroupBox1.Controls.Add(this.lblPod);
-            this.GroupBox1.Controls.Add(this.cmbPodrupi);
+            this.GroupBox1.Controls.Add(this.cmbPodgrupi);
             this.GroupBox1.Controls.Add(this.cbPodgrupa);
             this.GroupBox1.Controls.Add(this.Label5);
             this.GroupBox1.Controls.Add(this.Label4);
@@ -300,13 +300,13 @@ namespace Galranix {
             this.lblPod.Text = "Групи:";
             this.lblPod.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // cmbPodrupi
+            // cmbPodgrupi
             // 
-            this.cmbPodrupi.FormattingEnabled = true;
-            this.cmbPodrupi.Location = new System.Drawing.Point(128, 19);
-            this.cmbPodrupi.Name = "cmbPodrupi";
-            this.cmbPodrupi.Size = new System.Drawing.Size(224, 21);
-            this.cmbPodrupi.TabIndex = 12;
+            this.cmbPodgrupi.FormattingEnabled = true;
+            this.cmbPodgrupi.Location = new System.Drawing.Point(128, 19);
+            this.cmbPodgrupi.Name = "cmbPodgrupi";
+            this.cmbPodgrupi.Size = new System.Drawing.Size(224, 21);
+            this.cmbPodgrupi.TabIndex = 12;
             // 
             // cbPodgrupa
             // 
@@ -922,24 +922,24 @@ namespace Galranix {
                 this._lblPod = value;
             }
         }
-        private ComboBox _cmbPodrupi;
+        private ComboBox _cmbPodgrupi;
         
-        internal virtual ComboBox cmbPodrupi {
+        internal virtual ComboBox cmbPodgrupi {
             get {
-                return this._cmbPodrupi;
+                return this._cmbPodgrupi;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler handler = new EventHandler(this.cmbPodrupi_SelectedIndexChanged);
-                KeyEventHandler handler1 = new KeyEventHandler(this.cmbPodrupi_KeyDown);
-                if ((this._cmbPodrupi != null)) {
-                    this._cmbPodrupi.SelectedIndexChanged -= handler;
-                    this._cmbPodrupi.KeyDown -= handler1;
+                EventHandler handler = new EventHandler(this.cmbPodgrupi_SelectedIndexChanged);
+                KeyEventHandler handler1 = new KeyEventHandler(this.cmbPodgrupi_KeyDown);
+                if ((this._cmbPodgrupi != null)) {
+                    this._cmbPodgrupi.SelectedIndexChanged -= handler;
+                    this._cmbPodgrupi.KeyDown -= handler1;
                 }
-                this._cmbPodrupi = value;
-                if ((this._cmbPodrupi != null)) {
-                    this._cmbPodrupi.SelectedIndexChanged += handler;
-                    this._cmbPodrupi.KeyDown += handler1;
+                this._cmbPodgrupi = value;
+                if ((this._cmbPodgrupi != null)) {
+                    this._cmbPodgrupi.SelectedIndexChanged += handler;
+                    this._cmbPodgrupi.KeyDown += handler1;
                 }
             }
         }

@@ -73,8 +73,8 @@ namespace Galranix {
                 Exception inner = ex;
                 ProjectData.ClearProjectError();
             }
-            cmbPodrupi.Visible = false;
-            cmbPodrupi.Enabled = false;
+            cmbPodgrupi.Visible = false;
+            cmbPodgrupi.Enabled = false;
             lblPod.Visible = false;
         }
         
@@ -236,8 +236,8 @@ namespace Galranix {
             btnPromeni.Text = "Внеси";
             btnIzlezi.Text = "Откажи";
             this.PopolniSifrarnikPodgrupi();
-            cmbPodrupi.Enabled = true;
-            cmbPodrupi.Visible = true;
+            cmbPodgrupi.Enabled = true;
+            cmbPodgrupi.Visible = true;
             lblPod.Visible = true;
         }
         
@@ -304,8 +304,8 @@ namespace Galranix {
                 Otkazi = 0;
                 btnPromeni.Text = "Промени";
                 btnIzlezi.Text = "Излези";
-                cmbPodrupi.Enabled = false;
-                cmbPodrupi.Visible = false;
+                cmbPodgrupi.Enabled = false;
+                cmbPodgrupi.Visible = false;
                 lblPod.Visible = false;
             }
             // Излези
@@ -549,7 +549,7 @@ namespace Galranix {
                 connection.ConnectionString = modKonekcija.KonekcijaGlavna;
                 SqlDataReader dr;
             
-                string sql = "SELECT grpOd, grpDo FROM dGrupiArtikli WHERE grpKluc = " + Conversions.ToString(Conversions.ToInteger(cmbPodrupi.SelectedValue));
+                string sql = "SELECT grpOd, grpDo FROM dGrupiArtikli WHERE grpKluc = " + Conversions.ToString(Conversions.ToInteger(cmbPodgrupi.SelectedValue));
                 command.CommandText = sql;
             
                 command.Connection = connection;
@@ -665,9 +665,9 @@ namespace Galranix {
         /// </summary>
         private void PopolniSifrarnikPodgrupi() {
             modSifrarniciNaracki.SifrarnikPodGrupiArtikli();
-            this.cmbPodrupi.DataSource = modSifrarniciNaracki.dsPodArtikli.Tables[0];
-            this.cmbPodrupi.DisplayMember = "grpOpis";
-            this.cmbPodrupi.ValueMember = "grpKluc";
+            this.cmbPodgrupi.DataSource = modSifrarniciNaracki.dsPodArtikli.Tables[0];
+            this.cmbPodgrupi.DisplayMember = "grpOpis";
+            this.cmbPodgrupi.ValueMember = "grpKluc";
         }
         
         /// <summary>
@@ -675,8 +675,8 @@ namespace Galranix {
         /// </summary>
         /// <param name="sender">The sender.</param>
         /// <param name="e">The e.</param>
-        private void cmbPodrupi_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
-            modProgram.ComboBoxPrenos = this.cmbPodrupi;
+        private void cmbPodgrupi_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
+            modProgram.ComboBoxPrenos = this.cmbPodgrupi;
             if ((e.KeyCode == System.Windows.Forms.Keys.F2)) {
                 My.MyProject.Forms.frmPrikazSifrarnik.Close();
                 My.MyProject.Forms.frmPrikazSifrarnik.MdiParent = My.MyProject.Forms.frmGlavna;
@@ -691,7 +691,7 @@ namespace Galranix {
         /// </summary>
         /// <param name="sender">The sender.</param>
         /// <param name="e">The e.</param>
-        private void cmbPodrupi_SelectedIndexChanged(object sender, System.EventArgs e) {
+        private void cmbPodgrupi_SelectedIndexChanged(object sender, System.EventArgs e) {
             this.MaxSifraPodSpremi();
             this.MaxSifraPodNajdi();
         }

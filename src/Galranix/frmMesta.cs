@@ -111,7 +111,7 @@ namespace Galranix
 		{
 			txtKluc.Text = gridBaza.CurrentRow.Cells[0].Value.ToString();
 
-			SqlCommand cmd = default(SqlCommand);
+			SqlCommand cmd;
 			SqlConnection cnn = new SqlConnection();
 			cmd = new SqlCommand();
 			cnn.ConnectionString = modKonekcija.KonekcijaGlavna;
@@ -122,8 +122,7 @@ namespace Galranix
 			cnn.Open();
 			cmd = new SqlCommand(strSql, cnn);
 			cmd.Parameters.AddWithValue("@kluc", txtKluc.Text);
-			SqlDataReader reader = default(SqlDataReader);
-			reader = cmd.ExecuteReader();
+			SqlDataReader reader = cmd.ExecuteReader();
 
 			if (reader.HasRows)
 			{

@@ -177,9 +177,9 @@ namespace Galranix.Tests
                 Assert.Equal(new[] { "101" }, Forma.Klucevi(f.gridBaza));
 
                 f.btnNov.PerformClick();
-                List<string> najdeni = Forma.Sifrarnik(f.cmbPodrupi, "Пиј", 100);
+                List<string> najdeni = Forma.Sifrarnik(f.cmbPodgrupi, "Пиј", 100);
                 Assert.Equal(new[] { "100" }, najdeni);
-                Assert.Equal(100, f.cmbPodrupi.SelectedValue);
+                Assert.Equal(100, f.cmbPodgrupi.SelectedValue);
                 Assert.Equal("102", f.txtKluc.Text);
                 f.txtIme.Text = "Води";
                 f.txtGrpOd.Text = "102";

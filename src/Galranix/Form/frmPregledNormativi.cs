@@ -117,7 +117,7 @@ namespace Galranix
 
         private void PopolniArtikal()
         {
-            var mySQL = default(SqlCommand);
+            SqlCommand mySQL;
             var cnn = new SqlConnection();
             mySQL = new SqlCommand();
             cnn.ConnectionString = modKonekcija.KonekcijaGlavna;
@@ -150,7 +150,7 @@ namespace Galranix
         }
         private void PopolniNormativ()
         {
-            var mySQL = default(SqlCommand);
+            SqlCommand mySQL;
             var cnn = new SqlConnection();
             mySQL = new SqlCommand();
             cnn.ConnectionString = modKonekcija.KonekcijaGlavna;
@@ -230,7 +230,7 @@ namespace Galranix
             string ArtIme;
             int Brojac = 1;
             gridBaza.DataSource = null;
-            var mySQL = default(SqlCommand);
+            SqlCommand mySQL;
             var cnn = new SqlConnection();
             mySQL = new SqlCommand();
             try
@@ -323,7 +323,7 @@ namespace Galranix
             string ArtIme;
 
             gridBaza.DataSource = null;
-            var mySQL = default(SqlCommand);
+            SqlCommand mySQL;
             var cnn = new SqlConnection();
             mySQL = new SqlCommand();
             try
@@ -433,7 +433,7 @@ namespace Galranix
             rezultat = Interaction.MsgBox("Дали сте сигурни дека сакате да го избришете селектираниот рекорд?", MsgBoxStyle.YesNo, "Бришење на рекорд од базата");
             if (rezultat == MsgBoxResult.Yes)
             {
-                var mySQL = default(SqlCommand);
+                SqlCommand mySQL;
                 var cnn = new SqlConnection();
                 mySQL = new SqlCommand();
                 string SQL = "DELETE FROM dNormativi WHERE norGotovProizvod = @gotovProizvod AND norVarijanta = @varijanta";
@@ -456,7 +456,7 @@ namespace Galranix
 
         private void BrisiPrint()
         {
-            var mySQLCommand = default(SqlCommand);
+            SqlCommand mySQLCommand;
             var myConnection = new SqlConnection();
             mySQLCommand = new SqlCommand();
             string SQL = "DELETE FROM dPrintSQL";
@@ -471,7 +471,7 @@ namespace Galranix
 
         private void BrisiPrint1()
         {
-            var mySQLCommand = default(SqlCommand);
+            SqlCommand mySQLCommand;
             var myConnection = new SqlConnection();
             mySQLCommand = new SqlCommand();
             string SQL = "DELETE FROM dPrintSQL WHERE prtsPrintKluc = 1";
@@ -486,7 +486,7 @@ namespace Galranix
 
         private void BrisiPrint2()
         {
-            var mySQLCommand = default(SqlCommand);
+            SqlCommand mySQLCommand;
             var myConnection = new SqlConnection();
             mySQLCommand = new SqlCommand();
             string SQL = "DELETE FROM dPrintSQL WHERE prtsPrintKluc = 2";
