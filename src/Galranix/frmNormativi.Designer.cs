@@ -1102,7 +1102,6 @@ namespace Galranix
                     }
                     catch (Exception ex)
                     {
-                        ex.GetType();
                     }
                 }
             }
@@ -1162,7 +1161,6 @@ namespace Galranix
                     }
                     catch (Exception ex)
                     {
-                        ex.GetType();
                     }
                 }
             }
@@ -1189,7 +1187,6 @@ namespace Galranix
             }
             catch (Exception ex)
             {
-                ex.GetType();
             }
         }
 
@@ -1247,7 +1244,6 @@ namespace Galranix
             }
             catch (Exception ex)
             {
-                ex.GetType();
             }
             string sNaziv;
             System.Data.SqlClient.SqlCommand cmd;
@@ -1321,7 +1317,6 @@ namespace Galranix
             }
             catch (Exception ex)
             {
-                ex.GetType();
             }
         }
 
@@ -1378,7 +1373,6 @@ namespace Galranix
             }
             catch (Exception ex)
             {
-                ex.GetType();
             }
 
             cnn.Close();
@@ -1555,9 +1549,7 @@ namespace Galranix
 
         private void BrisiStavka()
         {
-            Microsoft.VisualBasic.MsgBoxResult SoobIzlezi;
-            SoobIzlezi = default(Microsoft.VisualBasic.MsgBoxResult);
-            SoobIzlezi = Microsoft.VisualBasic.Interaction.MsgBox(" Бришење на одбраната ставка" + System.Environment.NewLine + "Дали сте сигурни дека сакате да продолжите?", Microsoft.VisualBasic.MsgBoxStyle.YesNo, "Pelvovex-Бришење податок од база");
+            Microsoft.VisualBasic.MsgBoxResult SoobIzlezi = Microsoft.VisualBasic.Interaction.MsgBox(" Бришење на одбраната ставка" + System.Environment.NewLine + "Дали сте сигурни дека сакате да продолжите?", Microsoft.VisualBasic.MsgBoxStyle.YesNo, "Pelvovex-Бришење податок од база");
 
             if (SoobIzlezi == Microsoft.VisualBasic.MsgBoxResult.Yes) // ako se izberi DA
             {
@@ -1584,7 +1576,6 @@ namespace Galranix
                 }
                 catch (Exception ex)
                 {
-                    ex.GetType();
                     Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Critical);
                 }
             }
@@ -1595,7 +1586,7 @@ namespace Galranix
         private void PolniStavka()
         {
 
-            int MID = Int32.Parse(gridBaza.CurrentRow.Cells[0].Value.ToString());
+            int Stavka = Int32.Parse(gridBaza.CurrentRow.Cells[0].Value.ToString());
             System.Data.SqlClient.SqlCommand cmd;
             System.Data.SqlClient.SqlConnection cnn = new System.Data.SqlClient.SqlConnection();
             cmd = new System.Data.SqlClient.SqlCommand();
@@ -1608,15 +1599,15 @@ namespace Galranix
             cmd = new System.Data.SqlClient.SqlCommand(sql, cnn);
             cmd.Parameters.AddWithValue("@GotovProizvod", gotovProizvod);
             cmd.Parameters.AddWithValue("@Varijanta", txtVarijanta.Text);
-            cmd.Parameters.AddWithValue("@Stavka", MID);
+            cmd.Parameters.AddWithValue("@Stavka", Stavka);
             System.Data.SqlClient.SqlDataReader sqlRead = cmd.ExecuteReader();
 
             if (sqlRead.HasRows == true)
             {
                 while (sqlRead.Read())
                 {
-                    txtKluc.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(MID);
-                    StaraStavka = MID;
+                    txtKluc.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Stavka);
+                    StaraStavka = Stavka;
                     cmbNormativ.SelectedValue = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(sqlRead.GetValue(0));
                     PopolniNormativ();
                     txtVarijanta.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(sqlRead.GetValue(1));
@@ -1679,7 +1670,6 @@ namespace Galranix
                         }
                         catch (Exception ex)
                         {
-                            ex.GetType();
                             vrednost = 0;
                         }
                         txtKluc.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(checked(vrednost + 1));
@@ -1707,7 +1697,6 @@ namespace Galranix
             }
             catch (Exception ex)
             {
-                ex.GetType();
             }
         }
         #endregion
