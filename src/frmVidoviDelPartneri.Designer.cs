@@ -1,5 +1,3 @@
-using Galranix;
-
 namespace Galranix
 {
 	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]

@@ -8,7 +8,6 @@ using System.IO;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Data.SqlClient;
-using Galranix;
 
 namespace Galranix
 {

@@ -54,7 +54,7 @@ namespace Galranix {
 		private ToolStripSeparator _ToolStripSeparator3;
 		private ToolStripMenuItem _MGSifrarnikMesta;
 		private ToolStripMenuItem _MGSifrarnikDDV;
-		private ToolStripMenuItem _BGAnalizaArtikli;
+		private ToolStripMenuItem _MGAnalizaArtikli;
 		private ToolStripMenuItem _MGAnalizaKomintenti;
 		private ToolStripMenuItem _ПроизводствоToolStripMenuItem;
 		private ToolStripSeparator _ToolStripSeparator4;
@@ -90,7 +90,7 @@ namespace Galranix {
 			this.MGVnesNaNaracki = new System.Windows.Forms.ToolStripMenuItem();
 			this.MGPregledNaracki = new System.Windows.Forms.ToolStripMenuItem();
 			this.ToolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-			this.BGAnalizaArtikli = new System.Windows.Forms.ToolStripMenuItem();
+			this.MGAnalizaArtikli = new System.Windows.Forms.ToolStripMenuItem();
 			this.MGAnalizaKomintenti = new System.Windows.Forms.ToolStripMenuItem();
             this.ПроизводствоToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ПToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -162,7 +162,7 @@ namespace Galranix {
             this.MGVnesNaNaracki,
             this.MGPregledNaracki,
             this.ToolStripSeparator2,
-            this.BGAnalizaArtikli,
+            this.MGAnalizaArtikli,
             this.MGAnalizaKomintenti});
 			this.MGNaracki.Name = "MGNaracki";
 			this.MGNaracki.Size = new System.Drawing.Size(67, 20);
@@ -185,11 +185,11 @@ namespace Galranix {
 			this.ToolStripSeparator2.Name = "ToolStripSeparator2";
 			this.ToolStripSeparator2.Size = new System.Drawing.Size(260, 6);
 			// 
-			// BGAnalizaArtikli
+			// MGAnalizaArtikli
 			// 
-			this.BGAnalizaArtikli.Name = "BGAnalizaArtikli";
-			this.BGAnalizaArtikli.Size = new System.Drawing.Size(263, 22);
-			this.BGAnalizaArtikli.Text = "Анализа на продажба артикли";
+			this.MGAnalizaArtikli.Name = "MGAnalizaArtikli";
+			this.MGAnalizaArtikli.Size = new System.Drawing.Size(263, 22);
+			this.MGAnalizaArtikli.Text = "Анализа на продажба артикли";
 			// 
 			// MGAnalizaKomintenti
 			// 
@@ -1040,22 +1040,22 @@ namespace Galranix {
 				}
 			}
 		}
-		internal virtual ToolStripMenuItem BGAnalizaArtikli
+		internal virtual ToolStripMenuItem MGAnalizaArtikli
 		{
 			get
 			{
-				return _BGAnalizaArtikli;
+				return _MGAnalizaArtikli;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
 				EventHandler eventHandler = АнализаНаПродажбаToolStripMenuItem_Click;
-				if (_BGAnalizaArtikli != null) {
-					_BGAnalizaArtikli.Click -= eventHandler;
+				if (_MGAnalizaArtikli != null) {
+					_MGAnalizaArtikli.Click -= eventHandler;
 				}
-				_BGAnalizaArtikli = value;
-				if (_BGAnalizaArtikli != null) {
-					_BGAnalizaArtikli.Click += eventHandler;
+				_MGAnalizaArtikli = value;
+				if (_MGAnalizaArtikli != null) {
+					_MGAnalizaArtikli.Click += eventHandler;
 				}
 			}
 		}

@@ -4,7 +4,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Galranix;
 
 namespace Galranix
 {
