@@ -303,7 +303,7 @@ namespace Galranix.Tests
             Naracki();
             Ui.Do(() =>
             {
-                Ui.Glavna().BGAnalizaArtikli.PerformClick();
+                Ui.Glavna().MGAnalizaArtikli.PerformClick();
                 frmAnalizaProdazba f = My.MyProject.Forms.frmAnalizaProdazba;
                 f.cmbMesec.SelectedItem = "03";
                 f.cmbGodina.SelectedItem = "2026";
