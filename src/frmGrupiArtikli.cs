@@ -70,7 +70,6 @@ namespace Galranix {
                 this.PopolniPolinja();
             } catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                Exception inner = ex;
                 ProjectData.ClearProjectError();
             }
             cmbPodgrupi.Visible = false;
@@ -171,8 +170,8 @@ namespace Galranix {
             command = new SqlCommand(sql, connection);
             command.Parameters.AddWithValue("@grpKluc", txtKluc.Text);
             dr = command.ExecuteReader();
-            if ((dr.HasRows == true)) {
-                while ((dr.Read() == true)) {
+            if (dr.HasRows) {
+                while (dr.Read()) {
 
                     txtIme.Text = Conversions.ToString(dr.GetValue(1));
                     cbPodgrupa.Checked = Conversions.ToBoolean(dr.GetValue(5));
@@ -352,7 +351,6 @@ namespace Galranix {
             }
             catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                Exception inner = ex;
                 Interaction.MsgBox("Шифрата веќе постои во базата! Пробајте повторно.", MsgBoxStyle.OkOnly, "Грешка при извршување!");
                 connection.Close();
                 ProjectData.ClearProjectError();
@@ -400,13 +398,11 @@ namespace Galranix {
                     }
                     catch (Exception ex) {
                         ProjectData.SetProjectError(ex);
-                        Exception inner = ex;
                         ProjectData.ClearProjectError();
                     }
                 }
                 catch (Exception ex) {
                     ProjectData.SetProjectError(ex);
-                    Exception inner = ex;
                     Interaction.MsgBox("Шифрата не трпи промени! Ако имате грешка во шифрата, избришете го податокот и внесете го како нов.", MsgBoxStyle.Critical, "Zenvinor - Грешка при извршување!");
                     connection.Close();
                     ProjectData.ClearProjectError();
@@ -414,7 +410,6 @@ namespace Galranix {
             }
             catch (Exception ex1) {
                 ProjectData.SetProjectError(ex1);
-                Exception inner = ex1;
                 Interaction.MsgBox("Имате гршка при внесувањето! ", MsgBoxStyle.Critical, "Zenvinor - Грешка при извршување!");
                 ProjectData.ClearProjectError();
             }
@@ -453,7 +448,6 @@ namespace Galranix {
                     }
                     catch (Exception ex) {
                         ProjectData.SetProjectError(ex);
-                        Exception inner = ex;
                         this.PrazniPolinja();
                         Interaction.MsgBox("Базата е празна!", MsgBoxStyle.OkOnly, "Грешка при извршување!");
                         ProjectData.ClearProjectError();
@@ -461,7 +455,6 @@ namespace Galranix {
                 }
                 catch (Exception ex) {
                     ProjectData.SetProjectError(ex);
-                    Exception inner = ex;
                     Interaction.MsgBox("Податокот моментално е врзан со други табели и податоци! ", MsgBoxStyle.OkOnly, "Грешка при извршување!");
                     connection.Close();
                     ProjectData.ClearProjectError();
@@ -501,7 +494,6 @@ namespace Galranix {
             }
             catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                Exception inner = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -526,8 +518,8 @@ namespace Galranix {
 
                 command = new SqlCommand(sql, connection);
                 dr = command.ExecuteReader();
-                if ((dr.HasRows == true)) {
-                    while ((dr.Read() == true)) {
+                if (dr.HasRows) {
+                    while (dr.Read()) {
                         maks = Conversions.ToString(Conversions.ToDouble(dr.GetValue(0)));
                         txtKluc.Text = Conversions.ToString(Conversions.ToDouble(maks) + 1);
                     }
@@ -536,7 +528,6 @@ namespace Galranix {
             }
             catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                Exception inner = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -557,8 +548,8 @@ namespace Galranix {
             
                 command = new SqlCommand(sql, connection);
                 dr = command.ExecuteReader();
-                if ((dr.HasRows == true)) {
-                    while ((dr.Read() == true)) {
+                if (dr.HasRows) {
+                    while (dr.Read()) {
                         PodOd = Conversions.ToInteger(dr.GetValue(0));
                         PodDo = Conversions.ToInteger(dr.GetValue(1));
                     }
@@ -567,7 +558,6 @@ namespace Galranix {
             }
             catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                Exception inner = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -588,8 +578,8 @@ namespace Galranix {
                 
                 command = new SqlCommand(sql, connection);
                 dr = command.ExecuteReader();
-                if ((dr.HasRows == true)) {
-                    while ((dr.Read() == true)) {
+                if (dr.HasRows) {
+                    while (dr.Read()) {
                         maks = Conversions.ToString(Conversions.ToDouble(dr.GetValue(0)));
                         txtKluc.Text = Conversions.ToString(Conversions.ToDouble(maks) + 1);
                     }
@@ -598,7 +588,6 @@ namespace Galranix {
             }
             catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                Exception inner = ex;
                 ProjectData.ClearProjectError();
             }
         }

@@ -1091,7 +1091,7 @@ namespace Galranix
             cmd.Parameters.AddWithValue("@artKluc", artKluc);
             System.Data.SqlClient.SqlDataReader sqlRead = cmd.ExecuteReader();
 
-            if (sqlRead.HasRows == true)
+            if (sqlRead.HasRows)
             {
                 while (sqlRead.Read())
                 {
@@ -1150,7 +1150,7 @@ namespace Galranix
             cmd.Parameters.AddWithValue("@artKluc", artKluc);
             System.Data.SqlClient.SqlDataReader sqlRead = cmd.ExecuteReader();
 
-            if (sqlRead.HasRows == true)
+            if (sqlRead.HasRows)
             {
                 while (sqlRead.Read())
                 {
@@ -1208,7 +1208,7 @@ namespace Galranix
             cmd.Parameters.AddWithValue("@Varijanta", txtVarijanta.Text);
             System.Data.SqlClient.SqlDataReader sqlRead = cmd.ExecuteReader();
 
-            if (sqlRead.HasRows == true)
+            if (sqlRead.HasRows)
             {
                 while (sqlRead.Read())
                 {
@@ -1267,7 +1267,7 @@ namespace Galranix
             gridBaza.Columns.Add(System.Convert.ToString(2), "Артикал");
             gridBaza.Columns.Add(System.Convert.ToString(3), "Кол.");
 
-            if (sqlRead.HasRows == true)
+            if (sqlRead.HasRows)
             {
                 while (sqlRead.Read())
                 {
@@ -1363,7 +1363,7 @@ namespace Galranix
 
             try
             {
-                if (sqlRead.HasRows == true)
+                if (sqlRead.HasRows)
                 {
                     while (sqlRead.Read())
                     {
@@ -1602,7 +1602,7 @@ namespace Galranix
             cmd.Parameters.AddWithValue("@Stavka", Stavka);
             System.Data.SqlClient.SqlDataReader sqlRead = cmd.ExecuteReader();
 
-            if (sqlRead.HasRows == true)
+            if (sqlRead.HasRows)
             {
                 while (sqlRead.Read())
                 {
@@ -1660,7 +1660,7 @@ namespace Galranix
                 cmd.Parameters.AddWithValue("@Varijanta", txtVarijanta.Text);
                 System.Data.SqlClient.SqlDataReader sqlRead = cmd.ExecuteReader();
 
-                if (sqlRead.HasRows == true)
+                if (sqlRead.HasRows)
                 {
                     while (sqlRead.Read())
                     {

@@ -125,7 +125,7 @@ namespace Galranix
                 }
                 KonekcijaSpisok.Close();
                 vnesenaLozinka = txtKorisnikLozinka.Text;
-                if (cbPamtiKorisnik.Checked == true)
+                if (cbPamtiKorisnik.Checked)
                 {
                     Galranix.My.MySettingsProperty.Settings.ZapamtenoID = txtKorisnikID.Text;
                     Galranix.My.MySettingsProperty.Settings.PamtiID = true;
