@@ -91,15 +91,15 @@ namespace Galranix {
         /// filter combo box index and sets the <see cref="TipStatus"/> SQL fragment.
         /// </summary>
         private void Status() {
-            if ((this.cmbBaraj.SelectedIndex == 0)) {
+            if (this.cmbBaraj.SelectedIndex == 0) {
                 TipStatus = "";
             }
             else {
-                if ((this.cmbBaraj.SelectedIndex == 1)) {
+                if (this.cmbBaraj.SelectedIndex == 1) {
                     TipStatus = Conversions.ToString(modProgram.ProveriStatusSifrarnik("grpPasiven", "FALSE"));
                 }
                 else {
-                    if ((this.cmbBaraj.SelectedIndex == 2)) {
+                    if (this.cmbBaraj.SelectedIndex == 2) {
                         TipStatus = Conversions.ToString(modProgram.ProveriStatusSifrarnik("grpPasiven", "TRUE"));
                     }
                 }
@@ -246,7 +246,7 @@ namespace Galranix {
         /// <param name="sender">The sender.</param>
         /// <param name="e">The e.</param>
         private void btnPromeni_Click(object sender, System.EventArgs e) {
-            if ((NovVnes == 1)) {
+            if (NovVnes == 1) {
                 if (!this.NovPodatok())
                     return;
                 btnNov.Enabled = true;
@@ -257,7 +257,7 @@ namespace Galranix {
                 btnIzlezi.Text = "Излези";
             }
             else {
-                if ((NovVnes == 0)) {
+                if (NovVnes == 0) {
                     PromenaZa = Conversions.ToInteger(bnGridPositionItem.Text);
                     this.PromeniPodatok();
                     gridBaza.Focus();
@@ -296,7 +296,7 @@ namespace Galranix {
         /// <param name="e">The e.</param>
         private void btnIzlezi_Click(object sender, System.EventArgs e) {
             // Откажи
-            if ((Otkazi == 1)) {
+            if (Otkazi == 1) {
                 btnNov.Enabled = true;
                 gridBaza.Enabled = true;
                 NovVnes = 0;
@@ -309,7 +309,7 @@ namespace Galranix {
             }
             // Излези
             else {
-                if ((Otkazi == 0)) {
+                if (Otkazi == 0) {
                     this.Close();
                 }
             }

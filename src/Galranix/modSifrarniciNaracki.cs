@@ -80,47 +80,47 @@ namespace Galranix
         public static SqlConnection conVidArtikli = new SqlConnection();
         public static void PrebarajSifrarnik()
         {
-            if ((modProgram.Prebaraj == 1))
+            if (modProgram.Prebaraj == 1)
             {
                 // грипи артикли
                 BarajGridGrupiArtikli();
             }
-            else if ((modProgram.Prebaraj == 2))
+            else if (modProgram.Prebaraj == 2)
             {
                 // Вид на делови партнери
                 BarajGridVidDelovniPartneri();
             }
-            else if ((modProgram.Prebaraj == 3))
+            else if (modProgram.Prebaraj == 3)
             {
                 // Вид на артикли
                 BarajGridArtikli();
             }
-            else if ((modProgram.Prebaraj == 4))
+            else if (modProgram.Prebaraj == 4)
             {
                 // Деловни партнери
                 BarajGridDelovniPartneri();
             }
-            else if ((modProgram.Prebaraj == 5))
+            else if (modProgram.Prebaraj == 5)
             {
                 // Банки
                 BarajGridBanki();
             }
-            else if ((modProgram.Prebaraj == 6))
+            else if (modProgram.Prebaraj == 6)
             {
                 // Општини
                 BarajGridOpstini();
             }
-            else if ((modProgram.Prebaraj == 7))
+            else if (modProgram.Prebaraj == 7)
             {
                 // мета и држави
                 BarajGridMesta();
             }
-            else if ((modProgram.Prebaraj == 8))
+            else if (modProgram.Prebaraj == 8)
             {
                 // ддв тарифи
                 BarajGridDDVTarifi();
             }
-            else if ((modProgram.Prebaraj == 9))
+            else if (modProgram.Prebaraj == 9)
             {
                 // подгрупи артикли
                 BarajGridPodGrupiArtikli();
@@ -165,12 +165,12 @@ namespace Galranix
             conBazaGrupiArtikli.ConnectionString = modKonekcija.KonekcijaGlavna;
             SqlDataAdapter daBazaGrupiArtikli;
             BindingSource bsBazaGrupiArtikli = new BindingSource();
-            if ((modProgram.BarajPo == 0))
+            if (modProgram.BarajPo == 0)
             {
                 modProgram.KojClen = "grpOpis";
                 modProgram.KojClen2 = "grpKluc";
             }
-            else if ((modProgram.BarajPo == 1))
+            else if (modProgram.BarajPo == 1)
             {
                 modProgram.KojClen = "grpOpis";
                 modProgram.KojClen2 = modProgram.KojClen;
@@ -234,12 +234,12 @@ namespace Galranix
             conBazaDDVTarifi.ConnectionString = modKonekcija.KonekcijaGlavna;
             SqlDataAdapter daBazaDDVTarifi;
             BindingSource bsBazaDDVTarifi = new BindingSource();
-            if ((modProgram.BarajPo == 0))
+            if (modProgram.BarajPo == 0)
             {
                 modProgram.KojClen = "ddvTarifa";
                 modProgram.KojClen2 = "ddvKluc";
             }
-            else if ((modProgram.BarajPo == 1))
+            else if (modProgram.BarajPo == 1)
             {
                 modProgram.KojClen = "ddvTarifa";
                 modProgram.KojClen2 = modProgram.KojClen;
@@ -303,12 +303,12 @@ namespace Galranix
             conBazaMesta.ConnectionString = modKonekcija.KonekcijaGlavna;
             SqlDataAdapter daBazaMesta;
             BindingSource bsBazaMesta = new BindingSource();
-            if ((modProgram.BarajPo == 0))
+            if (modProgram.BarajPo == 0)
             {
                 modProgram.KojClen = "mesDrzava";
                 modProgram.KojClen2 = "mesKluc";
             }
-            else if ((modProgram.BarajPo == 1))
+            else if (modProgram.BarajPo == 1)
             {
                 modProgram.KojClen = "mesKluc";
                 modProgram.KojClen2 = modProgram.KojClen;
@@ -370,12 +370,12 @@ namespace Galranix
             conBazaOpstini.ConnectionString = modKonekcija.KonekcijaGlavna;
             SqlDataAdapter daBazaOpstini;
             BindingSource bsBazaOpstini = new BindingSource();
-            if ((modProgram.BarajPo == 0))
+            if (modProgram.BarajPo == 0)
             {
                 modProgram.KojClen = "opsIme";
                 modProgram.KojClen2 = "opsKluc";
             }
-            else if ((modProgram.BarajPo == 1))
+            else if (modProgram.BarajPo == 1)
             {
                 modProgram.KojClen = "opsIme";
                 modProgram.KojClen2 = modProgram.KojClen;
@@ -437,12 +437,12 @@ namespace Galranix
             conBazaBanki.ConnectionString = modKonekcija.KonekcijaGlavna;
             SqlDataAdapter daBazaBanki;
             BindingSource bsBazaBanki = new BindingSource();
-            if ((modProgram.BarajPo == 0))
+            if (modProgram.BarajPo == 0)
             {
                 modProgram.KojClen = "banIme";
                 modProgram.KojClen2 = "banKluc";
             }
-            else if ((modProgram.BarajPo == 1))
+            else if (modProgram.BarajPo == 1)
             {
                 modProgram.KojClen = "banIme";
                 modProgram.KojClen2 = modProgram.KojClen;
@@ -504,12 +504,12 @@ namespace Galranix
             conBazaDelovniPartneri.ConnectionString = modKonekcija.KonekcijaGlavna;
             SqlDataAdapter daBazaDelovniPartneri;
             BindingSource bsBazaDelovniPartneri = new BindingSource();
-            if ((modProgram.BarajPo == 0))
+            if (modProgram.BarajPo == 0)
             {
                 modProgram.KojClen = "dpime";
                 modProgram.KojClen2 = "dpKluc";
             }
-            else if ((modProgram.BarajPo == 1))
+            else if (modProgram.BarajPo == 1)
             {
                 modProgram.KojClen = "dpime";
                 modProgram.KojClen2 = modProgram.KojClen;
@@ -571,12 +571,12 @@ namespace Galranix
             conBazaArtikli.ConnectionString = modKonekcija.KonekcijaGlavna;
             SqlDataAdapter daBazaArtikli;
             BindingSource bsBazaArtikli = new BindingSource();
-            if ((modProgram.BarajPo == 0))
+            if (modProgram.BarajPo == 0)
             {
                 modProgram.KojClen = "artIme";
                 modProgram.KojClen2 = "artKluc";
             }
-            else if ((modProgram.BarajPo == 1))
+            else if (modProgram.BarajPo == 1)
             {
                 modProgram.KojClen = "artIme";
                 modProgram.KojClen2 = modProgram.KojClen;
@@ -638,12 +638,12 @@ namespace Galranix
             conBazaVidDelovniPartneri.ConnectionString = modKonekcija.KonekcijaGlavna;
             SqlDataAdapter daBazaVidDelovniPartneri;
             BindingSource bsBazaVidDelovniPartneri = new BindingSource();
-            if ((modProgram.BarajPo == 0))
+            if (modProgram.BarajPo == 0)
             {
                 modProgram.KojClen = "vdpOpis";
                 modProgram.KojClen2 = "vdpKluc";
             }
-            else if ((modProgram.BarajPo == 1))
+            else if (modProgram.BarajPo == 1)
             {
                 modProgram.KojClen = "vdpOpis";
                 modProgram.KojClen2 = modProgram.KojClen;
@@ -705,12 +705,12 @@ namespace Galranix
             conBazaGrupiArtikli.ConnectionString = modKonekcija.KonekcijaGlavna;
             SqlDataAdapter daBazaGrupiArtikli;
             BindingSource bsBazaGrupiArtikli = new BindingSource();
-            if ((modProgram.BarajPo == 0))
+            if (modProgram.BarajPo == 0)
             {
                 modProgram.KojClen = "grpOpis";
                 modProgram.KojClen2 = "grpKluc";
             }
-            else if ((modProgram.BarajPo == 1))
+            else if (modProgram.BarajPo == 1)
             {
                 modProgram.KojClen = "grpOpis";
                 modProgram.KojClen2 = modProgram.KojClen;
