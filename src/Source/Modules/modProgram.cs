@@ -41,7 +41,7 @@ namespace Galranix
             MacedonianInput = InputLanguage.CurrentInputLanguage;
             EnglishInput = InputLanguage.CurrentInputLanguage;
             CroatianInput = InputLanguage.CurrentInputLanguage;
-            int i = 1;
+            int i;
             int CountInsLang = InputLanguage.InstalledInputLanguages.Count - 1;
                 for (i = 0; i <= CountInsLang; i++)
                 {
@@ -60,13 +60,11 @@ namespace Galranix
                 }
         }
 
-        public static object BrojNaCasoviVoMesecot(int CasoviZaMesec, int CasoviZaGodina)
+        public static object BrojNaCasoviVoMesecot(int Mesec, int Godina)
         {
-            int MaxDen, BrojacDen = 0, Godina, Mesec;
+            int MaxDen, BrojacDen = 0;
             DateTime DenOd, DenDo;
             
-            Godina = CasoviZaGodina;
-            Mesec = CasoviZaMesec;
             MaxDen = 30;
             if (Mesec == 1 | Mesec == 3 | Mesec == 5 | Mesec == 7 | Mesec == 8 | Mesec == 10 | Mesec == 12)
             {
@@ -81,8 +79,8 @@ namespace Galranix
                 MaxDen = 29;
             }
             BrojacDen = 0;
-            DenOd = Conversions.ToDate("01-" + Conversions.ToString(CasoviZaMesec) + "-" + Conversions.ToString(CasoviZaGodina));
-            DenDo = Conversions.ToDate(Conversions.ToString(MaxDen) + "-" + Conversions.ToString(CasoviZaMesec) + "-" + Conversions.ToString(CasoviZaGodina));
+            DenOd = Conversions.ToDate("01-" + Conversions.ToString(Mesec) + "-" + Conversions.ToString(Godina));
+            DenDo = Conversions.ToDate(Conversions.ToString(MaxDen) + "-" + Conversions.ToString(Mesec) + "-" + Conversions.ToString(Godina));
             while (DateTime.Compare(DenOd, DenDo) <= 0)
             {
                 if (DenOd.DayOfWeek == DayOfWeek.Sunday | DenOd.DayOfWeek == DayOfWeek.Saturday)
